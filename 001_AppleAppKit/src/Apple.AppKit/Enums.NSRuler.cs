@@ -1,0 +1,12 @@
+namespace Apple.AppKit
+{
+	#region Enums
+
+	public enum NSRulerOrientation : int
+	{
+		NSVerticalRuler = 1,
+		NSHorizontalRuler = 0
+	}
+
+	#endregion
+}

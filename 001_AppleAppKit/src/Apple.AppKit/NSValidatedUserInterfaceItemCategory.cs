@@ -1,0 +1,9 @@
+namespace Apple.AppKit
+{
+	#region ==========  Interface ==========
+	public interface INSValidatedUserInterfaceItem
+	{
+		int tag{ get; }
+	}
+	#endregion
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Concurrent;
+using Apple.Tools;
+
+namespace Apple.Foundation {
+	[Register("NSMiddleSpecifier")]
+	public class NSMiddleSpecifier : NSScriptObjectSpecifier
+	{
+		protected internal static IntPtr _NSMiddleSpecifier_classPtr;
+		protected internal NSMiddleSpecifier (IntPtr raw, bool release)
+			: base (raw, release)
+		{
+		}
+		public NSMiddleSpecifier ()
+		{
+		}
+		protected internal static IntPtr NSMiddleSpecifier_classPtr {
+			get {
+				if (_NSMiddleSpecifier_classPtr == IntPtr.Zero) {
+					_NSMiddleSpecifier_classPtr = Class.Get ("NSMiddleSpecifier");
+				}
+				return _NSMiddleSpecifier_classPtr;
+			}
+		}
+		public NSMiddleSpecifier (NSCoder aDecoder)
+			: this ()
+		{
+			initWithCoder (aDecoder);
+		}
+		public NSMiddleSpecifier (NSScriptClassDescription classDesc, NSScriptObjectSpecifier container, string property)
+			: this ()
+		{
+			initWithContainerClassDescription_containerSpecifier_key (classDesc, container, property);
+		}
+		public NSMiddleSpecifier (NSScriptObjectSpecifier container, string property)
+			: this ()
+		{
+			initWithContainerSpecifier_key (container, property);
+		}
+		public object _simpleDescription {
+			get {
+			
+				var r = (ObjCMessaging.objc_msgSend (Raw, "_simpleDescription", typeof(IntPtr)));
+				var realR = NS2Net(r);return realR;
+				
+			}
+		}
+		public char _putKeyFormAndDataInRecord (object p0)
+		{
+			
+			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "_putKeyFormAndDataInRecord:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)})));
+			return r;
+			
+		}
+		public IntPtr _internalIndicesOfObjectsByEvaluatingWithContainer_count (object p0, IntPtr p1)
+		{
+			
+			var r = ((IntPtr)(ObjCMessaging.objc_msgSend (Raw, "_internalIndicesOfObjectsByEvaluatingWithContainer:count:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0), typeof(IntPtr), p1})));
+			return r;
+			
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using Apple.Foundation;
+using Apple.AppKit;
+
+namespace Apple.WebKit
+{
+	using Foundation;
+	using AppKit;
+}

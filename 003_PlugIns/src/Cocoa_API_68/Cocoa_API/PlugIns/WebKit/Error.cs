@@ -1,0 +1,31 @@
+using Apple.Foundation;
+using Apple.AppKit;
+
+namespace Apple.WebKit
+{
+	public enum _noname_50 : int
+	{
+		WebKitErrorCannotShowURL = (101),
+		WebKitErrorCannotShowMIMEType = (100),
+		WebKitErrorFrameLoadInterruptedByPolicyChange = (102),
+	}
+	
+	public enum _noname_51 : int
+	{
+		WebKitErrorCannotFindPlugin = 200,
+		WebKitErrorCannotLoadPlugin = 201,
+		WebKitErrorJavaUnavailable = 202,
+	}
+	
+	public enum _noname_52 : int
+	{
+		WebMenuItemTagDownloadImageToDisk = 5,
+		WebMenuItemTagOpenImageInNewWindow = 4,
+		WebMenuItemTagCopy = 8,
+		WebMenuItemTagOpenFrameInNewWindow = 7,
+		WebMenuItemTagCopyImageToClipboard = 6,
+		WebMenuItemTagOpenLinkInNewWindow = 1,
+		WebMenuItemTagDownloadLinkToDisk = 2,
+		WebMenuItemTagCopyLinkToClipboard = 3,
+	}
+}
