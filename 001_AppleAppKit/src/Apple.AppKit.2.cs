@@ -1,4 +1,3 @@
-using Apple.ObjectiveCRuntime;
 using Apple.Foundation;
 using Apple;
 

@@ -1,3 +1,4 @@
+using System;
 namespace Apple.AppKit
 {
 	#region ==========  Interface ==========
@@ -32,4 +33,9 @@ namespace Apple.AppKit
 		object initWithTitle_action_keyEquivalent (string aString, string aSelector, string charCode);
 	}
 	#endregion
+	public class NSMenuItem : Apple.Foundation.NSObject
+	{
+		protected internal NSMenuItem (IntPtr raw, bool release) : base (raw, release) {}
+		public NSMenuItem () {}
+	}
 }

@@ -1,5 +1,4 @@
 using System;
-using System.ObjCRuntime;
 using Apple.Tools;
 
 namespace Apple.Foundation

@@ -34,7 +34,13 @@ namespace Apple.Foundation {
 	}
 	[StructLayout(LayoutKind.Sequential)]
 	public struct NSRange {
-		private byte p;
+		public uint location;
+		public uint length;
+
+		public NSRange (uint location, uint length) {
+			this.location = location;
+			this.length = length;
+		}
 	}
 	[StructLayout(LayoutKind.Sequential)]
 	public struct NSSwappedDouble {

@@ -1,3 +1,4 @@
+using System;
 namespace Apple.Foundation {
 	public enum _noname_8 : int {
 		NSURLErrorHTTPTooManyRedirects = -1007,
@@ -33,5 +34,10 @@ namespace Apple.Foundation {
 		NSURLErrorCannotFindHost = -1003,
 		NSURLErrorSecureConnectionFailed = -1200,
 		NSURLErrorDownloadDecodingFailedToComplete = -3007,
+	}
+	public class NSURL : NSObject
+	{
+		protected internal NSURL (IntPtr raw, bool release) : base (raw, release) {}
+		public NSURL () {}
 	}
 }

@@ -2,7 +2,6 @@ namespace Apple.Foundation {
 	using System;
 	using System.Runtime.CompilerServices;
 	using Apple;
-	using Apple.CoreGraphics;
 	using Apple.Tools;
 	using Object = Apple.Foundation.NSObject;
 	

@@ -1,0 +1,12 @@
+using System;
+using Apple.Foundation;
+using Apple.Tools;
+
+namespace Apple.AppKit
+{
+	public class NSColor : NSObject
+	{
+		protected internal NSColor (IntPtr raw, bool release) : base (raw, release) {}
+		public NSColor () {}
+	}
+}

@@ -1,0 +1,10 @@
+namespace Apple.AppKit
+{
+	public interface INSIgnoreMisspelledWords
+	{
+	}
+
+	public interface INSChangeSpelling
+	{
+	}
+}

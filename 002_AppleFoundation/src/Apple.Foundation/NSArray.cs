@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSArray : NSObject
+	{
+		protected internal NSArray (IntPtr raw, bool release) : base (raw, release) {}
+		public NSArray () {}
+	}
+}

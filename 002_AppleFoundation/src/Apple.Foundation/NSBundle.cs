@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSBundle : NSObject
+	{
+		protected internal NSBundle (IntPtr raw, bool release) : base (raw, release) {}
+		public NSBundle () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSCoder : NSObject
+	{
+		protected internal NSCoder (IntPtr raw, bool release) : base (raw, release) {}
+		public NSCoder () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSData : NSObject
+	{
+		protected internal NSData (IntPtr raw, bool release) : base (raw, release) {}
+		public NSData () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSDictionary : NSObject
+	{
+		protected internal NSDictionary (IntPtr raw, bool release) : base (raw, release) {}
+		public NSDictionary () {}
+	}
+}

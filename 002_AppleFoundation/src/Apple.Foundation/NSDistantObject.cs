@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSDistantObject : NSObject
+	{
+		protected internal NSDistantObject (IntPtr raw, bool release) : base (raw, release) {}
+		public NSDistantObject () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSError : NSObject
+	{
+		protected internal NSError (IntPtr raw, bool release) : base (raw, release) {}
+		public NSError () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSFileWrapper : NSObject
+	{
+		protected internal NSFileWrapper (IntPtr raw, bool release) : base (raw, release) {}
+		public NSFileWrapper () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSInvocation : NSObject
+	{
+		protected internal NSInvocation (IntPtr raw, bool release) : base (raw, release) {}
+		public NSInvocation () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSMutableArray : NSArray
+	{
+		protected internal NSMutableArray (IntPtr raw, bool release) : base (raw, release) {}
+		public NSMutableArray () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSMutableAttributedString : NSAttributedString
+	{
+		protected internal NSMutableAttributedString (IntPtr raw, bool release) : base (raw, release) {}
+		public NSMutableAttributedString () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSMutableData : NSData
+	{
+		protected internal NSMutableData (IntPtr raw, bool release) : base (raw, release) {}
+		public NSMutableData () {}
+	}
+}

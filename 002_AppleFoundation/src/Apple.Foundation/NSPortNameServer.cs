@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSPortNameServer : NSObject
+	{
+		protected internal NSPortNameServer (IntPtr raw, bool release) : base (raw, release) {}
+		public NSPortNameServer () {}
+	}
+}

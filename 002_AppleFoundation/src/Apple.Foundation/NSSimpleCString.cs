@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSSimpleCString : NSString
+	{
+		protected internal NSSimpleCString (IntPtr raw, bool release) : base (raw, release) {}
+		public NSSimpleCString () {}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using Apple.Tools;
+
+namespace Apple.Foundation
+{
+	public class NSTimeZone : NSObject
+	{
+		protected internal NSTimeZone (IntPtr raw, bool release) : base (raw, release) {}
+		public NSTimeZone () {}
+	}
+}

@@ -1,0 +1,14 @@
+namespace Apple.Foundation
+{
+	public interface INSCoding
+	{
+	}
+
+	public interface INSCopying
+	{
+	}
+
+	public interface INSMutableCopying
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+using Apple.Foundation;
+using Apple.Tools;
+
+namespace Apple.WebKit
+{
+	public class WebDataSource : NSObject
+	{
+		protected internal WebDataSource (IntPtr raw, bool release) : base (raw, release) {}
+		public WebDataSource () {}
+	}
+}
