@@ -12,7 +12,13 @@ namespace Apple.Foundation
 		// Wrappers that allocated their object, by that object: an init that answers another
 		// object moves its wrapper there.
 		static readonly Dictionary<IntPtr, WeakReference<NSObject>> allocated = new Dictionary<IntPtr, WeakReference<NSObject>> ();
+		// Binding types by the name of the class they stand for; made anew when an assembly loads.
 		static Dictionary<string, Type> boundTypes;
+
+		static NSObject ()
+		{
+			AppDomain.CurrentDomain.AssemblyLoad += (sender, e) => boundTypes = null;
+		}
 
 		IntPtr raw;
 
@@ -24,7 +30,7 @@ namespace Apple.Foundation
 		public NSObject ()
 		{
 			Type type = GetType ();
-			while (!IsBinding (type))
+			while (!IsBinding (type.Assembly))
 				type = type.BaseType;
 			IntPtr cls = Class.Get (BoundName (type));
 			if (cls == IntPtr.Zero)
@@ -53,25 +59,24 @@ namespace Apple.Foundation
 			}
 		}
 
-		static bool IsBinding (Type type) => type.Assembly.GetName ().Name.StartsWith ("Apple.");
+		static bool IsBinding (Assembly assembly) => assembly.GetName ().Name.StartsWith ("Apple.");
 
 		static string BoundName (Type type) => type.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? type.Name;
 
 		static Type BoundType (IntPtr obj)
 		{
-			lock (allocated) {
-				if (boundTypes == null) {
-					boundTypes = new Dictionary<string, Type> ();
-					AppDomain.CurrentDomain.AssemblyLoad += (sender, e) => { lock (allocated) boundTypes = null; };
-					foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies ())
-						foreach (Type type in assembly.GetTypes ().Where (t => t.IsPublic && typeof (NSObject).IsAssignableFrom (t) && IsBinding (t)))
-							boundTypes.TryAdd (BoundName (type), type);
-				}
-				foreach (string name in ObjCMessaging.ClassChain (obj))
-					if (boundTypes.TryGetValue (name, out Type type))
-						return type;
-				return typeof (NSObject);
+			Dictionary<string, Type> types = boundTypes;
+			if (types == null) {
+				types = new Dictionary<string, Type> ();
+				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies ().Where (IsBinding))
+					foreach (Type type in assembly.GetTypes ().Where (t => t.IsPublic && typeof (NSObject).IsAssignableFrom (t)))
+						types.TryAdd (BoundName (type), type);
+				boundTypes = types;
 			}
+			foreach (string name in ObjCMessaging.ClassChain (obj))
+				if (types.TryGetValue (name, out Type type))
+					return type;
+			return typeof (NSObject);
 		}
 
 		public static object NS2Net (object value)

@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Installs what is missing (GNUstep from Debian, Xvfb), builds, and runs the tests under Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")"
+packages="libobjc4 libgnustep-base1.28 libgnustep-gui0.29 gnustep-back0.29-cairo xvfb"
+missing=$(for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
+if [ -n "$missing" ]; then
+	apt-get update -qq
+	DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing
+fi
+xvfb-run -a dotnet test Apple.sln

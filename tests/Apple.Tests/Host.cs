@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.CompilerServices;
+using Apple.AppKit;
+using Apple.Foundation;
+using Apple.Tools;
+using Xunit;
+
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+namespace Apple.Tests
+{
+	// What a caller does around the binding: an autorelease pool per test, and for AppKit
+	// the shared NSApplication (on the display the test command's Xvfb gives).
+	public abstract class Pooled : IDisposable
+	{
+		readonly NSAutoreleasePool pool = new NSAutoreleasePool ();
+
+		protected Pooled ()
+		{
+			pool.init ();
+		}
+
+		public void Dispose ()
+		{
+			pool.release ();
+		}
+
+		protected static object Send (object receiver, string selector, params object[] arguments)
+		{
+			var typesAndValues = new object [2 * arguments.Length];
+			for (int i = 0; i < arguments.Length; i++) {
+				typesAndValues [2 * i] = arguments [i] is double ? typeof (double) : typeof (IntPtr);
+				typesAndValues [2 * i + 1] = arguments [i] is double ? arguments [i] : NSObject.Net2NS (arguments [i]);
+			}
+			IntPtr target = receiver is string name ? Class.Get (name) : NSObject.Net2NS (receiver);
+			return NSObject.NS2Net (ObjCMessaging.objc_msgSend (target, selector, typeof (IntPtr), typesAndValues));
+		}
+	}
+
+	public abstract class WithApplication : Pooled
+	{
+		static WithApplication ()
+		{
+			RuntimeHelpers.RunModuleConstructor (typeof (NSShadow).Module.ModuleHandle);
+			Send ("NSApplication", "sharedApplication");
+		}
+	}
+}
