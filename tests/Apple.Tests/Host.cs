@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using Apple.AppKit;
 using Apple.Foundation;
 using Apple.Tools;
@@ -14,6 +16,12 @@ namespace Apple.Tests
 	public abstract class Pooled : IDisposable
 	{
 		readonly NSAutoreleasePool pool = new NSAutoreleasePool ();
+
+		// The stand-ins for classes GNUstep lacks (stubs/), built by the test command.
+		static Pooled ()
+		{
+			NativeLibrary.Load (Path.Combine (AppContext.BaseDirectory, "libCocoaStubs.so"));
+		}
 
 		protected Pooled ()
 		{

@@ -165,5 +165,31 @@ namespace Apple.Tests
 			Assert.Equal ((shadow.shadowOffset, shadow.shadowBlurRadius), (copy.shadowOffset, copy.shadowBlurRadius));
 			Assert.Equal ('\u0001', shadow.isEqual (shadow));
 		}
+
+		[Fact]
+		public void Typesetting ()
+		{
+			var storage = new NSTextStorage ("hello world");
+			var layout = LayoutManager ();
+			var container = new NSTextContainer (new NSSize (200, 1000));
+			Send (layout, "addTextContainer:", container);
+			storage.addLayoutManager (layout);
+
+			var typesetter = (NSSimpleHorizontalTypesetter)NSSimpleHorizontalTypesetter.SharedInstance;
+			typesetter.followsItalicAngle = '\u0001';
+			Assert.Equal ('\u0001', typesetter.followsItalicAngle);
+			IntPtr next = Marshal.AllocHGlobal (8);
+			try {
+				Marshal.WriteInt64 (next, -1);
+				typesetter.layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex (layout, 0, 0, next);
+				Assert.Equal (11L, Marshal.ReadInt64 (next));
+			} finally {
+				Marshal.FreeHGlobal (next);
+			}
+			Assert.Equal (layout.Raw, typesetter.currentLayoutManager.Raw);
+			Assert.Equal (container.Raw, typesetter.currentContainer.Raw);
+			Assert.Equal (storage.Raw, typesetter.currentTextStorage.Raw);
+			Assert.True (typesetter.baselineOffsetInLayoutManager_glyphIndex (layout, 0) > 0);
+		}
 	}
 }
