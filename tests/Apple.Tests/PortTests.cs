@@ -1,0 +1,136 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using Apple.Foundation;
+using Apple.Tools;
+using Xunit;
+
+namespace Apple.Tests
+{
+	public class PortTests : Pooled
+	{
+		static string Text (object addresses, int i) => (string)Send (addresses, "objectAtIndex:", (IntPtr)i);
+
+		static uint Count (object collection) => (uint)ObjCMessaging.objc_msgSend (((NSObject)collection).Raw, "count", typeof (uint));
+
+		static NSMessagePort MessagePort ()
+		{
+			var port = new NSMessagePort ();
+			port.init ();
+			return port;
+		}
+
+		[Fact]
+		public void Hosts ()
+		{
+			var current = NSHost.CurrentHost;
+			Assert.False (string.IsNullOrEmpty (current.name));
+			Assert.NotEqual (0u, Count (current.names));
+			Assert.NotEqual (0u, Count (current.addresses));
+
+			var local = NSHost.HostWithName ("localhost");
+			Assert.Contains (local.address, new[] { "127.0.0.1", "::1" });
+			var byAddress = NSHost.HostWithAddress ("127.0.0.1");
+			Assert.Equal ("127.0.0.1", byAddress.address);
+			Assert.True (local.isEqualToHost (NSHost.HostWithName ("localhost")));
+			Assert.False (local.isEqualToHost (NSHost.HostWithAddress ("127.0.0.2")));
+
+			NSHost.SetHostCacheEnabled (false);
+			Assert.False (NSHost.IsHostCacheEnabled);
+			NSHost.SetHostCacheEnabled (true);
+			Assert.True (NSHost.IsHostCacheEnabled);
+			NSHost.FlushHostCache ();
+		}
+
+		[Fact]
+		public void NetServices ()
+		{
+			var service = new NSNetService ("local.", "_demo._tcp.", "Demo", 4242);
+			Assert.Equal (("local.", "_demo._tcp.", "Demo"), (service.domain, service.type, service.name));
+			service.publish ();
+			service.stop ();
+
+			var browser = new NSNetServiceBrowser ();
+			browser.init ();
+			browser.searchForServicesOfType_inDomain ("_demo._tcp.", "local.");
+			browser.stop ();
+		}
+
+		[Fact]
+		public void Ports ()
+		{
+			var port = NSPort.Port;
+			Assert.True (port.isValid);
+			port.invalidate ();
+			Assert.False (port.isValid);
+
+			var messages = MessagePort ();
+			Assert.Equal ('\u0001', messages.isValid);
+			var owner = Send ("NSObject", "new");
+			messages.delegate_ = owner;
+			Assert.Equal (((NSObject)owner).Raw, ((NSObject)messages.delegate_).Raw);
+
+			var listener = new TcpListener (IPAddress.Loopback, 0);
+			listener.Start ();
+			ushort free = (ushort)((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop ();
+			var socket = new NSSocketPort (free);
+			Assert.Equal ("NSSocketPort", socket.ClassName);
+			Assert.Equal ('\u0001', socket.isValid);
+		}
+
+		[Fact]
+		public void PortNameServer ()
+		{
+			var names = (NSMessagePortNameServer)NSMessagePortNameServer.SharedInstance;
+			var port = MessagePort ();
+			Assert.Equal ('\u0001', names.registerPort_name (port, "demo-port"));
+			Assert.Equal (port.Raw, names.portForName ("demo-port").Raw);
+			Assert.Equal (port.Raw, names.portForName_host ("demo-port", null).Raw);
+			Assert.Equal ('\u0001', names.removePortForName ("demo-port"));
+			Assert.Null (names.portForName ("demo-port"));
+		}
+
+		[Fact]
+		public void DistributedObjects ()
+		{
+			var names = (NSMessagePortNameServer)NSMessagePortNameServer.SharedInstance;
+			var served = (NSMutableArray)Send ("NSMutableArray", "arrayWithObjects:count:", IntPtr.Zero, IntPtr.Zero);
+			foreach (string item in new[] { "one", "two", "three" })
+				Send (served, "addObject:", item);
+			var server = NSConnection.ConnectionWithReceivePort_sendPort (MessagePort (), null);
+			server.rootObject = served;
+			Assert.Equal (served.Raw, ((NSObject)server.rootObject).Raw);
+			Assert.True (server.registerName_withNameServer ("demo-do", names));
+			server.runInNewThread ();
+
+			var proxy = NSConnection.RootProxyForConnectionWithRegisteredName_host_usingNameServer ("demo-do", null, names);
+			Assert.NotNull (proxy);
+			Assert.Equal (3u, Count (proxy));
+
+			server.requestTimeout = 5.0;
+			server.replyTimeout = 7.0;
+			Assert.Equal ((5.0, 7.0), (server.requestTimeout, server.replyTimeout));
+			Assert.True (server.isValid);
+			server.invalidate ();
+			Assert.False (server.isValid);
+		}
+
+		[Fact]
+		public void MachPorts ()
+		{
+			var port = NSMachPort.PortWithMachPort (42);
+			Assert.IsType<NSMachPort> (port);
+			var mach = (NSMachPort)port;
+			Assert.Equal (42, mach.machPort);
+			Assert.Equal ('\u0001', mach.isValid);
+			var owner = Send ("NSObject", "new");
+			mach.delegate_ = owner;
+			Assert.Equal (((NSObject)owner).Raw, ((NSObject)mach.delegate_).Raw);
+			Assert.Equal ('\u0001', mach.isEqual (NSMachPort.PortWithMachPort (42)));
+			Assert.Equal ('\u0000', mach.isEqual (NSMachPort.PortWithMachPort (43)));
+			mach.invalidate ();
+			Assert.Equal ('\u0000', mach.isValid);
+		}
+	}
+}
