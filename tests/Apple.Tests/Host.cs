@@ -37,8 +37,9 @@ namespace Apple.Tests
 		{
 			var typesAndValues = new object [2 * arguments.Length];
 			for (int i = 0; i < arguments.Length; i++) {
-				typesAndValues [2 * i] = arguments [i] is double ? typeof (double) : typeof (IntPtr);
-				typesAndValues [2 * i + 1] = arguments [i] is double ? arguments [i] : NSObject.Net2NS (arguments [i]);
+				bool value = arguments [i] is ValueType && !(arguments [i] is IntPtr);
+				typesAndValues [2 * i] = value ? arguments [i].GetType () : typeof (IntPtr);
+				typesAndValues [2 * i + 1] = value ? arguments [i] : NSObject.Net2NS (arguments [i]);
 			}
 			IntPtr target = receiver is string name ? Class.Get (name) : NSObject.Net2NS (receiver);
 			return NSObject.NS2Net (ObjCMessaging.objc_msgSend (target, selector, typeof (IntPtr), typesAndValues));
