@@ -220,5 +220,41 @@ namespace Apple.Tests
 			controller.sortDescriptors = byName;
 			Assert.Equal (byName.Raw, controller.sortDescriptors.Raw);
 		}
+
+		static NSEvent Mouse (int type, float x, float y) => (NSEvent)NSObject.NS2Net (ObjCMessaging.objc_msgSend (Class.Get ("NSEvent"),
+			"mouseEventWithType:location:modifierFlags:timestamp:windowNumber:context:eventNumber:clickCount:pressure:", typeof (IntPtr),
+			typeof (int), type, typeof (ValueType), new NSPoint (x, y), typeof (uint), 0u, typeof (double), 0.0, typeof (int), 0,
+			typeof (IntPtr), IntPtr.Zero, typeof (int), 0, typeof (int), 1, typeof (float), 1f));
+
+		[Fact]
+		public void MouseTracking ()
+		{
+			const int down = 1, up = 2, dragged = 6;
+			var tracker = new NSMouseTracker ();
+			tracker.init ();
+			tracker.eventMask = (1 << up) | (1 << dragged);
+			tracker.trackingConstraint = 1;
+			tracker.trackingConstraintKeyMask = 8;
+			Assert.Equal (((1 << up) | (1 << dragged), 1, 8u), (tracker.eventMask, tracker.trackingConstraint, tracker.trackingConstraintKeyMask));
+			tracker.setPeriodicDelay_interval (0.2, 0.05);
+			Assert.Equal ((0.2, 0.05), (tracker.delay, tracker.interval));
+
+			var view = (NSView)Send (Send ("NSView", "alloc"), "initWithFrame:", new NSRect (0, 0, 100, 100));
+			var press = Mouse (down, 10, 20);
+			Assert.Equal ('\u0001', tracker.startTrackingWithEvent_inView_withDelegate (press, view, null));
+			Assert.Equal (press.Raw, ((NSObject)tracker.initialEvent).Raw);
+			Assert.Equal (new NSPoint (10, 20), tracker.initialPoint);
+			Assert.Equal (view.Raw, ((NSObject)tracker.view).Raw);
+			tracker.continueTrackingWithEvent (Mouse (dragged, 15, 25));
+			Assert.Equal ((new NSPoint (10, 20), new NSPoint (15, 25)), (tracker.previousPoint, tracker.currentPoint));
+			tracker.stopTrackingWithEvent (Mouse (up, 15, 25));
+			Assert.Null (tracker.view);
+
+			var app = Send ("NSApplication", "sharedApplication");
+			Send (app, "postEvent:atStart:", Mouse (dragged, 30, 40), (IntPtr)0);
+			Send (app, "postEvent:atStart:", Mouse (up, 35, 45), (IntPtr)0);
+			Assert.Equal ('\u0001', tracker.trackWithEvent_inView_withDelegate (Mouse (down, 5, 5), view, null));
+			Assert.Equal ((new NSPoint (30, 40), new NSPoint (35, 45)), (tracker.previousPoint, tracker.currentPoint));
+		}
 	}
 }
