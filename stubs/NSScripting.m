@@ -1,0 +1,482 @@
+/* Stand-ins for Cocoa scripting, which GNUstep has only as empty shells (NSScriptSuiteRegistry,
+   NSScriptClassDescription, NSScriptCommandDescription, NSScriptCoercionHandler,
+   NSScriptExecutionContext, NSScriptCommand: categories here) or not at all
+   (NSScriptObjectSpecifier, NSNameSpecifier, NSMiddleSpecifier, NSSetCommand: classes here).
+   They keep what they are given, as suite dictionaries in the .scriptSuite form
+   (Classes, Commands, Attributes, Arguments, Type, ReadOnly, Optional, CommandClass), and answer
+   from it. The shells have no instance variables, so a category keeps its object's values in a
+   dictionary of their own. */
+#import <Foundation/Foundation.h>
+
+static NSMapTable *values;
+
+static NSMutableDictionary *Values (id object)
+{
+  NSMutableDictionary *d;
+
+  if (values == nil)
+    values = NSCreateMapTable (NSNonOwnedPointerMapKeyCallBacks, NSObjectMapValueCallBacks, 0);
+  d = NSMapGet (values, object);
+  if (d == nil)
+    {
+      d = [NSMutableDictionary dictionary];
+      NSMapInsert (values, object, d);
+    }
+  return d;
+}
+
+static void Forget (id object)
+{
+  if (values != nil)
+    NSMapRemove (values, object);
+}
+
+static id Shared (Class c, id *shared)
+{
+  if (*shared == nil)
+    *shared = [c new];
+  return *shared;
+}
+
+@interface NSScriptCommand (Stand_in)
+- (id) initWithCommandDescription: (NSScriptCommandDescription *)commandDef;
+- (NSDictionary *) arguments;
+@end
+
+@interface NSScriptExecutionContext (Stand_in)
++ (NSScriptExecutionContext *) sharedScriptExecutionContext;
+- (id) topLevelObject;
+@end
+
+@interface NSScriptObjectSpecifier : NSObject
+{
+  NSScriptClassDescription *containerClassDescription;
+  NSScriptObjectSpecifier *containerSpecifier;
+  NSString *key;
+  NSInteger *indices;
+}
+- (NSInteger *) indicesOfObjectsByEvaluatingWithContainer: (id)container count: (NSInteger *)count;
+- (id) objectsByEvaluatingWithContainers: (id)containers;
+- (id) objectsByEvaluatingSpecifier;
+- (NSScriptObjectSpecifier *) containerSpecifier;
+- (NSString *) key;
+@end
+
+@implementation NSScriptClassDescription (Stand_in)
+- (id) initWithSuiteName: (NSString *)suiteName
+	       className: (NSString *)className
+	      dictionary: (NSDictionary *)dict
+{
+  if ((self = [super init]) != nil)
+    {
+      [Values (self) setObject: suiteName forKey: @"suiteName"];
+      [Values (self) setObject: className forKey: @"className"];
+      [Values (self) setObject: (dict ? dict : [NSDictionary dictionary]) forKey: @"dict"];
+    }
+  return self;
+}
+
+- (void) dealloc
+{
+  Forget (self);
+  [super dealloc];
+}
+
+- (NSString *) suiteName { return [Values (self) objectForKey: @"suiteName"]; }
+- (NSString *) className { return [Values (self) objectForKey: @"className"]; }
+
+- (NSDictionary *) attributes
+{
+  return [[Values (self) objectForKey: @"dict"] objectForKey: @"Attributes"];
+}
+
+- (NSArray *) attributeKeys
+{
+  return [[self attributes] allKeys];
+}
+
+- (NSString *) typeForKey: (NSString *)key
+{
+  return [[[self attributes] objectForKey: key] objectForKey: @"Type"];
+}
+
+- (BOOL) isReadOnlyKey: (NSString *)key
+{
+  return [[[[self attributes] objectForKey: key] objectForKey: @"ReadOnly"] boolValue];
+}
+@end
+
+@implementation NSScriptCommandDescription (Stand_in)
+- (id) initWithSuiteName: (NSString *)suiteName
+	     commandName: (NSString *)commandName
+	      dictionary: (NSDictionary *)dict
+{
+  if ((self = [super init]) != nil)
+    {
+      [Values (self) setObject: suiteName forKey: @"suiteName"];
+      [Values (self) setObject: commandName forKey: @"commandName"];
+      [Values (self) setObject: (dict ? dict : [NSDictionary dictionary]) forKey: @"dict"];
+    }
+  return self;
+}
+
+- (void) dealloc
+{
+  Forget (self);
+  [super dealloc];
+}
+
+- (NSString *) suiteName { return [Values (self) objectForKey: @"suiteName"]; }
+- (NSString *) commandName { return [Values (self) objectForKey: @"commandName"]; }
+
+- (NSDictionary *) dict
+{
+  return [Values (self) objectForKey: @"dict"];
+}
+
+- (NSString *) commandClassName
+{
+  NSString *name = [[self dict] objectForKey: @"CommandClass"];
+  return name ? name : @"NSScriptCommand";
+}
+
+- (NSString *) returnType
+{
+  return [[self dict] objectForKey: @"Type"];
+}
+
+- (NSArray *) argumentNames
+{
+  return [[[self dict] objectForKey: @"Arguments"] allKeys];
+}
+
+- (NSString *) typeForArgumentWithName: (NSString *)name
+{
+  return [[[[self dict] objectForKey: @"Arguments"] objectForKey: name] objectForKey: @"Type"];
+}
+
+- (BOOL) isOptionalArgumentWithName: (NSString *)name
+{
+  return [[[[[self dict] objectForKey: @"Arguments"] objectForKey: name] objectForKey: @"Optional"] boolValue];
+}
+
+- (NSScriptCommand *) createCommandInstance
+{
+  return AUTORELEASE([[NSClassFromString ([self commandClassName]) alloc] initWithCommandDescription: self]);
+}
+@end
+
+@implementation NSScriptCommand (Stand_in)
+- (id) initWithCommandDescription: (NSScriptCommandDescription *)commandDef
+{
+  if ((self = [super init]) != nil && commandDef != nil)
+    [Values (self) setObject: commandDef forKey: @"commandDescription"];
+  return self;
+}
+
+- (void) dealloc
+{
+  Forget (self);
+  [super dealloc];
+}
+
+- (NSScriptCommandDescription *) commandDescription
+{
+  return [Values (self) objectForKey: @"commandDescription"];
+}
+
+- (NSDictionary *) arguments
+{
+  return [Values (self) objectForKey: @"arguments"];
+}
+
+- (void) setArguments: (NSDictionary *)arguments
+{
+  [Values (self) setObject: arguments forKey: @"arguments"];
+}
+@end
+
+@implementation NSScriptSuiteRegistry (Stand_in)
++ (NSScriptSuiteRegistry *) sharedScriptSuiteRegistry
+{
+  static id shared;
+  return Shared (self, &shared);
+}
+
+- (NSMutableDictionary *) descriptions: (NSString *)kind inSuite: (NSString *)suiteName
+{
+  NSMutableDictionary *suites = [Values (self) objectForKey: kind];
+
+  if (suites == nil)
+    [Values (self) setObject: (suites = [NSMutableDictionary dictionary]) forKey: kind];
+  if ([suites objectForKey: suiteName] == nil)
+    [suites setObject: [NSMutableDictionary dictionary] forKey: suiteName];
+  return [suites objectForKey: suiteName];
+}
+
+- (void) loadSuiteWithDictionary: (NSDictionary *)dict fromBundle: (NSBundle *)bundle
+{
+  NSString *suite = [dict objectForKey: @"Name"];
+  NSDictionary *classes = [dict objectForKey: @"Classes"];
+  NSDictionary *commands = [dict objectForKey: @"Commands"];
+  NSEnumerator *e;
+  NSString *name;
+
+  [self descriptions: @"classes" inSuite: suite];
+  e = [classes keyEnumerator];
+  while ((name = [e nextObject]) != nil)
+    [[self descriptions: @"classes" inSuite: suite] setObject:
+      AUTORELEASE([[NSScriptClassDescription alloc] initWithSuiteName: suite
+							    className: name
+							   dictionary: [classes objectForKey: name]])
+      forKey: name];
+  e = [commands keyEnumerator];
+  while ((name = [e nextObject]) != nil)
+    [[self descriptions: @"commands" inSuite: suite] setObject:
+      AUTORELEASE([[NSScriptCommandDescription alloc] initWithSuiteName: suite
+							    commandName: name
+							     dictionary: [commands objectForKey: name]])
+      forKey: name];
+  if (bundle != nil)
+    [[self descriptions: @"bundles" inSuite: suite] setObject: bundle forKey: @"bundle"];
+}
+
+- (NSArray *) suiteNames
+{
+  return [[Values (self) objectForKey: @"classes"] allKeys];
+}
+
+- (NSDictionary *) classDescriptionsInSuite: (NSString *)suiteName
+{
+  return [[Values (self) objectForKey: @"classes"] objectForKey: suiteName];
+}
+
+- (NSDictionary *) commandDescriptionsInSuite: (NSString *)suiteName
+{
+  return [[Values (self) objectForKey: @"commands"] objectForKey: suiteName];
+}
+@end
+
+@implementation NSScriptCoercionHandler (Stand_in)
++ (NSScriptCoercionHandler *) sharedCoercionHandler
+{
+  static id shared;
+  return Shared (self, &shared);
+}
+
+- (NSString *) coercionFrom: (Class)fromClass to: (Class)toClass
+{
+  return [NSString stringWithFormat: @"%@>%@", NSStringFromClass (fromClass), NSStringFromClass (toClass)];
+}
+
+- (void) registerCoercer: (id)coercer
+		selector: (SEL)selector
+      toConvertFromClass: (Class)fromClass
+		 toClass: (Class)toClass
+{
+  [Values (self) setObject: [NSArray arrayWithObjects: coercer, NSStringFromSelector (selector), nil]
+		    forKey: [self coercionFrom: fromClass to: toClass]];
+}
+
+/* A value of the class already is answered itself; else the coercer registered for the value's
+   class, or the nearest superclass, converts it. */
+- (id) coerceValue: (id)value toClass: (Class)toClass
+{
+  Class c;
+
+  if ([value isKindOfClass: toClass])
+    return value;
+  for (c = [value class]; c != Nil; c = [c superclass])
+    {
+      NSArray *coercion = [Values (self) objectForKey: [self coercionFrom: c to: toClass]];
+
+      if (coercion != nil)
+	return [[coercion objectAtIndex: 0] performSelector: NSSelectorFromString ([coercion objectAtIndex: 1])
+						 withObject: value
+						 withObject: toClass];
+    }
+  return nil;
+}
+@end
+
+@implementation NSScriptExecutionContext (Stand_in)
++ (NSScriptExecutionContext *) sharedScriptExecutionContext
+{
+  static id shared;
+  return Shared (self, &shared);
+}
+
+- (id) value: (NSString *)key { return [Values (self) objectForKey: key]; }
+- (void) set: (NSString *)key to: (id)value
+{
+  if (value == nil)
+    [Values (self) removeObjectForKey: key];
+  else
+    [Values (self) setObject: value forKey: key];
+}
+
+- (id) topLevelObject { return [self value: @"topLevelObject"]; }
+- (void) setTopLevelObject: (id)obj { [self set: @"topLevelObject" to: obj]; }
+- (id) objectBeingTested { return [self value: @"objectBeingTested"]; }
+- (void) setObjectBeingTested: (id)obj { [self set: @"objectBeingTested" to: obj]; }
+- (id) rangeContainerObject { return [self value: @"rangeContainerObject"]; }
+- (void) setRangeContainerObject: (id)obj { [self set: @"rangeContainerObject" to: obj]; }
+@end
+
+@implementation NSScriptObjectSpecifier
+- (id) initWithContainerClassDescription: (NSScriptClassDescription *)classDesc
+		      containerSpecifier: (NSScriptObjectSpecifier *)container
+				     key: (NSString *)property
+{
+  if ((self = [super init]) != nil)
+    {
+      ASSIGN(containerClassDescription, classDesc);
+      ASSIGN(containerSpecifier, container);
+      ASSIGN(key, property);
+    }
+  return self;
+}
+
+- (void) dealloc
+{
+  RELEASE(containerClassDescription);
+  RELEASE(containerSpecifier);
+  RELEASE(key);
+  free (indices);
+  [super dealloc];
+}
+
+- (NSScriptObjectSpecifier *) containerSpecifier { return containerSpecifier; }
+- (NSString *) key { return key; }
+
+/* Keeps the indices for its caller; a count of -1 stands for the key's whole value. */
+- (NSInteger *) indices: (NSInteger)count
+{
+  indices = realloc (indices, (count > 0 ? count : 1) * sizeof (NSInteger));
+  return indices;
+}
+
+- (NSInteger *) indicesOfObjectsByEvaluatingWithContainer: (id)container count: (NSInteger *)count
+{
+  *count = -1;
+  return NULL;
+}
+
+- (NSInteger *) _internalIndicesOfObjectsByEvaluatingWithContainer: (id)container count: (NSInteger *)count
+{
+  return [self indicesOfObjectsByEvaluatingWithContainer: container count: count];
+}
+
+- (id) objectsByEvaluatingWithContainers: (id)containers
+{
+  id container = containerSpecifier
+    ? [containerSpecifier objectsByEvaluatingWithContainers: containers] : containers;
+  id value = [container valueForKey: key];
+  NSInteger count, i;
+  NSInteger *found = [self indicesOfObjectsByEvaluatingWithContainer: container count: &count];
+  NSMutableArray *objects;
+
+  if (count < 0)
+    return value;
+  if (count == 1)
+    return [value objectAtIndex: found[0]];
+  objects = [NSMutableArray array];
+  for (i = 0; i < count; i++)
+    [objects addObject: [value objectAtIndex: found[i]]];
+  return count == 0 ? nil : objects;
+}
+
+- (id) objectsByEvaluatingSpecifier
+{
+  return [self objectsByEvaluatingWithContainers:
+    [[NSScriptExecutionContext sharedScriptExecutionContext] topLevelObject]];
+}
+@end
+
+@interface NSNameSpecifier : NSScriptObjectSpecifier
+{
+  NSString *name;
+}
+@end
+
+@implementation NSNameSpecifier
+- (id) initWithContainerClassDescription: (NSScriptClassDescription *)classDesc
+		      containerSpecifier: (NSScriptObjectSpecifier *)container
+				     key: (NSString *)property
+				    name: (NSString *)aName
+{
+  if ((self = [super initWithContainerClassDescription: classDesc
+				    containerSpecifier: container
+						   key: property]) != nil)
+    ASSIGN(name, aName);
+  return self;
+}
+
+- (void) dealloc
+{
+  RELEASE(name);
+  [super dealloc];
+}
+
+- (NSString *) name { return name; }
+- (void) setName: (NSString *)aName { ASSIGN(name, aName); }
+
+/* The first object of the key's value whose name is this one. */
+- (NSInteger *) indicesOfObjectsByEvaluatingWithContainer: (id)container count: (NSInteger *)count
+{
+  NSUInteger index = [[[container valueForKey: key] valueForKey: @"name"] indexOfObject: name];
+
+  *count = index == NSNotFound ? 0 : 1;
+  *[self indices: 1] = index;
+  return indices;
+}
+@end
+
+@interface NSMiddleSpecifier : NSScriptObjectSpecifier
+@end
+
+@implementation NSMiddleSpecifier
+/* The middle object of the key's value: for n objects, the one at n / 2. */
+- (NSInteger *) indicesOfObjectsByEvaluatingWithContainer: (id)container count: (NSInteger *)count
+{
+  NSUInteger n = [[container valueForKey: key] count];
+
+  *count = n == 0 ? 0 : 1;
+  *[self indices: 1] = n / 2;
+  return indices;
+}
+@end
+
+@interface NSSetCommand : NSScriptCommand
+{
+  NSScriptObjectSpecifier *receiversSpecifier;
+  NSScriptObjectSpecifier *keySpecifier;
+}
+@end
+
+@implementation NSSetCommand
+- (void) dealloc
+{
+  RELEASE(receiversSpecifier);
+  RELEASE(keySpecifier);
+  [super dealloc];
+}
+
+/* The specifier names the key to set: its container specifies the receivers. */
+- (void) setReceiversSpecifier: (NSScriptObjectSpecifier *)specifier
+{
+  ASSIGN(keySpecifier, specifier);
+  ASSIGN(receiversSpecifier, [specifier containerSpecifier]);
+}
+
+- (NSScriptObjectSpecifier *) receiversSpecifier { return receiversSpecifier; }
+- (NSScriptObjectSpecifier *) keySpecifier { return keySpecifier; }
+
+/* Sets the key of the receivers to the command's "Value" argument. */
+- (id) performDefaultImplementation
+{
+  [[receiversSpecifier objectsByEvaluatingSpecifier] setValue: [[self arguments] objectForKey: @"Value"]
+						       forKey: [keySpecifier key]];
+  return nil;
+}
+@end
