@@ -31,6 +31,14 @@ static void Forget (id object)
     NSMapRemove (values, object);
 }
 
+/* A class or command description keeps its suite, its name and its dictionary. */
+static void Describe (id description, NSString *suiteName, NSString *nameKey, NSString *name, NSDictionary *dict)
+{
+  [Values (description) setObject: suiteName forKey: @"suiteName"];
+  [Values (description) setObject: name forKey: nameKey];
+  [Values (description) setObject: (dict ? dict : [NSDictionary dictionary]) forKey: @"dict"];
+}
+
 static id Shared (Class c, id *shared)
 {
   if (*shared == nil)
@@ -68,11 +76,7 @@ static id Shared (Class c, id *shared)
 	      dictionary: (NSDictionary *)dict
 {
   if ((self = [super init]) != nil)
-    {
-      [Values (self) setObject: suiteName forKey: @"suiteName"];
-      [Values (self) setObject: className forKey: @"className"];
-      [Values (self) setObject: (dict ? dict : [NSDictionary dictionary]) forKey: @"dict"];
-    }
+    Describe (self, suiteName, @"className", className, dict);
   return self;
 }
 
@@ -112,11 +116,7 @@ static id Shared (Class c, id *shared)
 	      dictionary: (NSDictionary *)dict
 {
   if ((self = [super init]) != nil)
-    {
-      [Values (self) setObject: suiteName forKey: @"suiteName"];
-      [Values (self) setObject: commandName forKey: @"commandName"];
-      [Values (self) setObject: (dict ? dict : [NSDictionary dictionary]) forKey: @"dict"];
-    }
+    Describe (self, suiteName, @"commandName", commandName, dict);
   return self;
 }
 

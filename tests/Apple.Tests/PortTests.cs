@@ -77,6 +77,8 @@ namespace Apple.Tests
 			var socket = new NSSocketPort (free);
 			Assert.Equal ("NSSocketPort", socket.ClassName);
 			Assert.Equal ('\u0001', socket.isValid);
+			// GNUstep keeps no address for a port that listens on every interface.
+			Assert.Null (socket.address);
 		}
 
 		[Fact]
