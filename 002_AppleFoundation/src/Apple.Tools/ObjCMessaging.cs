@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -9,9 +8,10 @@ using Apple.Foundation;
 
 namespace Apple.Tools
 {
-	// Sends Objective-C messages on the GNU runtime (libobjc.so.4), which has no objc_msgSend:
-	// each send is an NSInvocation built from the receiver's own method signature, so every
-	// argument and the result are converted through the method's type encoding.
+	// Sends Objective-C messages on the GNU runtime (libobjc.so.4), which has no objc_msgSend.
+	// Every argument and the result are converted through the method's own type encoding; the
+	// IMP is called directly where they are all integers and pointers, else an NSInvocation
+	// built from the receiver's method signature makes the call.
 	public static unsafe class ObjCMessaging
 	{
 		const string objc = "libobjc.dylib";
@@ -151,10 +151,10 @@ namespace Apple.Tools
 
 		static object Result (IntPtr receiver, string selector, IntPtr result, string encoding, Type returnType)
 		{
-			bool isObject = encoding.TrimStart ("rnNoORV".ToCharArray ()).StartsWith ('@');
-			if (isObject && IsInit (selector) && *(IntPtr*)result != receiver)
+			char code = encoding [SkipQualifiers (encoding, 0)];
+			if (code == '@' && IsInit (selector) && *(IntPtr*)result != receiver)
 				NSObject.Reinitialized (receiver, *(IntPtr*)result);
-			if (returnType == typeof (void) || encoding.TrimStart ("rnNoORV".ToCharArray ()).StartsWith ('v'))
+			if (returnType == typeof (void) || code == 'v')
 				return Convert (0, 0.0, false, returnType);
 			return Read (result, encoding, returnType);
 		}
