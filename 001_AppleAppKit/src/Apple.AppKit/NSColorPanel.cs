@@ -1,6 +1,5 @@
 using System;
 using Apple.Foundation;
-using Apple.Tools;
 
 namespace Apple.AppKit
 {

@@ -1,5 +1,4 @@
 using System;
-using Apple.Tools;
 
 namespace Apple.Foundation
 {
