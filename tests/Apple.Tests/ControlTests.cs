@@ -9,17 +9,7 @@ namespace Apple.Tests
 {
 	public class ControlTests : WithApplication
 	{
-		static uint Count (object collection) => (uint)ObjCMessaging.objc_msgSend (((NSObject)collection).Raw, "count", typeof (uint));
-
 		static object New (string className) => Send (Send (className, "alloc"), "init");
-
-		static NSMutableArray Array (params string[] items)
-		{
-			var array = (NSMutableArray)Send ("NSMutableArray", "array");
-			foreach (string item in items)
-				Send (array, "addObject:", item);
-			return array;
-		}
 
 		static NSWindow Window () => (NSWindow)Send (Send ("NSWindow", "alloc"), "initWithContentRect:styleMask:backing:defer:",
 			new NSRect (0, 0, 200, 200), (IntPtr)15, (IntPtr)2, (IntPtr)1);

@@ -10,17 +10,7 @@ namespace Apple.Tests
 	{
 		static NSTimeZone Utc => (NSTimeZone)Send ("NSTimeZone", "timeZoneWithName:", "UTC");
 
-		static NSMutableArray Array (params string[] items)
-		{
-			var array = (NSMutableArray)Send ("NSMutableArray", "array");
-			foreach (string item in items)
-				Send (array, "addObject:", item);
-			return array;
-		}
-
 		static uint RetainCount (NSObject o) => (uint)ObjCMessaging.objc_msgSend (o.Raw, "retainCount", typeof (uint));
-
-		static uint Count (NSObject collection) => (uint)ObjCMessaging.objc_msgSend (collection.Raw, "count", typeof (uint));
 
 		static bool Equal (NSObject a, object b) => (bool)ObjCMessaging.objc_msgSend (a.Raw, "isEqual:", typeof (bool), typeof (IntPtr), NSObject.Net2NS (b));
 

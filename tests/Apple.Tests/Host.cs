@@ -33,6 +33,16 @@ namespace Apple.Tests
 			pool.release ();
 		}
 
+		protected static uint Count (object collection) => (uint)ObjCMessaging.objc_msgSend (NSObject.Net2NS (collection), "count", typeof (uint));
+
+		protected static NSMutableArray Array (params string[] items)
+		{
+			var array = (NSMutableArray)Send ("NSMutableArray", "array");
+			foreach (string item in items)
+				Send (array, "addObject:", item);
+			return array;
+		}
+
 		protected static object Send (object receiver, string selector, params object[] arguments)
 		{
 			var typesAndValues = new object [2 * arguments.Length];

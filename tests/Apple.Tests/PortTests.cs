@@ -11,8 +11,6 @@ namespace Apple.Tests
 	{
 		static string Text (object addresses, int i) => (string)Send (addresses, "objectAtIndex:", (IntPtr)i);
 
-		static uint Count (object collection) => (uint)ObjCMessaging.objc_msgSend (((NSObject)collection).Raw, "count", typeof (uint));
-
 		static NSMessagePort MessagePort ()
 		{
 			var port = new NSMessagePort ();

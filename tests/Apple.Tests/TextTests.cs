@@ -13,8 +13,6 @@ namespace Apple.Tests
 	{
 		static NSFont Font (double size) => (NSFont)Send ("NSFont", "systemFontOfSize:", size);
 
-		static uint Count (NSObject collection) => (uint)ObjCMessaging.objc_msgSend (collection.Raw, "count", typeof (uint));
-
 		static NSLayoutManager LayoutManager () => (NSLayoutManager)Send (Send ("NSLayoutManager", "alloc"), "init");
 
 		[Fact]
