@@ -81,8 +81,10 @@ namespace Apple.Tests
 		public void IndexSetsAnswerNotFoundPastTheirEnds ()
 		{
 			var set = new NSIndexSet (new NSRange (2, 3));
-			Assert.Equal (uint.MaxValue, set.indexGreaterThanIndex (4));
-			Assert.Equal (uint.MaxValue, set.indexLessThanIndex (2));
+			var notFound = (uint) _noname_2.NSNotFound;
+			Assert.Equal (notFound, set.indexGreaterThanIndex (4));
+			Assert.Equal (notFound, set.indexLessThanIndex (2));
+			Assert.Equal (notFound, ((NSIndexSet)NSIndexSet.IndexSet).firstIndex);
 		}
 
 		[Fact]
@@ -172,14 +174,12 @@ namespace Apple.Tests
 			Assert.Equal (before + 1, RetainCount (item));
 			pool.release ();
 			Assert.Equal (before, RetainCount (item));
-			Console.Error.WriteLine ("POOL OK");
 
 			var signature = (NSMethodSignature)NSMethodSignature.SignatureWithObjCTypes ("@@:@");
 			Assert.Equal (3u, signature.numberOfArguments);
 			Assert.Equal ("@", signature.methodReturnType);
 			Assert.Equal ("@", signature.getArgumentTypeAtIndex (2));
 			Assert.False (signature.isOneway);
-			Console.Error.WriteLine ("SIG OK");
 
 			Assert.Equal ("NSDate", new Class ("NSDate").Name);
 			Assert.Equal (Class.objc_getClass ("NSDate"), Class.Get ("NSDate"));
