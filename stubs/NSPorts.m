@@ -3,7 +3,8 @@
      +portWithNumber:onHost:forceAddress:listener:;
    - NSMessagePortNameServer's -registerPort:name: and -portForName:host:, handed on to GNUstep's
      -registerPort:forName: and -portForName:onHost:;
-   - NSMachPort, which GNUstep has not (there is no Mach on Linux): a port that keeps its number. */
+   - NSMachPort, which GNUstep has not (there is no Mach on Linux): a port that keeps its number,
+     or, made with -init, takes one of its own. */
 #import <Foundation/Foundation.h>
 
 @implementation NSSocketPort (TCPPortInitializers)
@@ -46,6 +47,9 @@
 }
 @end
 
+/* The numbers -init gives are past every number a port was given so far. */
+static NSInteger lastNumber;
+
 @implementation NSMachPort
 + (NSPort *) portWithMachPort: (NSInteger)machPort
 {
@@ -58,8 +62,14 @@
     {
       number = machPort;
       valid = YES;
+      lastNumber = MAX(lastNumber, machPort);
     }
   return self;
+}
+
+- (id) init
+{
+  return [self initWithMachPort: lastNumber + 1];
 }
 
 - (NSInteger) machPort

@@ -117,10 +117,23 @@ namespace Apple.Tests
 			Assert.Equal ("DocSaved", saved.name);
 			Assert.Equal (sender.Raw, ((NSObject)saved.object_).Raw);
 			Assert.Equal (info.Raw, saved.userInfo.Raw);
+			var made = new NSNotification ("DocSaved", sender, info);
+			Assert.Equal (("DocSaved", sender.Raw, info.Raw), (made.name, ((NSObject)made.object_).Raw, made.userInfo.Raw));
 			var plain = (NSNotification)NSNotification.NotificationWithName_object ("DocSaved", sender);
 			Assert.Null (plain.userInfo);
 			Assert.Equal ('\u0001', saved.isEqual (NSObject.NS2Net (saved.copyWithZone (IntPtr.Zero))));
 			Assert.Equal ('\u0000', saved.isEqual (plain));
+		}
+
+		[Fact]
+		public void ConstantStrings ()
+		{
+			var text = new NSConstantString ("abc");
+			Assert.Equal ((3u, (ushort)'b', "abc"), (text.length, text.characterAtIndex (1), text.cString));
+			var formatted = new NSConstantString ((object)"x=%d");
+			Assert.Equal ("NSConstantString", formatted.ClassName);
+			// The format's %d reads the bridge's unused argument register, which is zero.
+			Assert.Equal (("x=0", 3u), (formatted.cString, formatted.length));
 		}
 
 		[Fact]

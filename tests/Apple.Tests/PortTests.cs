@@ -131,6 +131,13 @@ namespace Apple.Tests
 			Assert.Equal ('\u0000', mach.isEqual (NSMachPort.PortWithMachPort (43)));
 			mach.invalidate ();
 			Assert.Equal ('\u0000', mach.isValid);
+
+			var made = new NSMachPort ();
+			made.init ();
+			var other = (NSMachPort)NSMachPort.Port;
+			Assert.Equal (('\u0001', '\u0001'), (made.isValid, other.isValid));
+			Assert.NotEqual (made.machPort, other.machPort);
+			Assert.True (made.machPort > 43);
 		}
 	}
 }
