@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -62,6 +64,58 @@ namespace Apple.Tests
 		{
 			RuntimeHelpers.RunModuleConstructor (typeof (NSShadow).Module.ModuleHandle);
 			Send ("NSApplication", "sharedApplication");
+		}
+	}
+
+	// A delegate as a caller makes one: an Objective-C object of a class defined on the runtime.
+	// It records each delegate message it is sent: the selector and the argument after the sender.
+	public sealed unsafe class Recorder
+	{
+		[DllImport ("libobjc.so.4")] static extern IntPtr objc_allocateClassPair (IntPtr superclass, string name, IntPtr extraBytes);
+		[DllImport ("libobjc.so.4")] static extern byte class_addMethod (IntPtr cls, IntPtr sel, IntPtr imp, string types);
+		[DllImport ("libobjc.so.4")] static extern void objc_registerClassPair (IntPtr cls);
+
+		static readonly string[] messages = {
+			"download:didReceiveResponse:", "v@:@@", "download:didReceiveDataOfLength:", "v@:@Q",
+			"downloadDidFinish:", "v@:@", "download:didFailWithError:", "v@:@@",
+			"netServiceDidPublish:", "v@:@", "netService:didNotPublish:", "v@:@@",
+			"netServiceBrowser:didFindService:moreComing:", "v@:@@C",
+		};
+		static readonly ConcurrentDictionary<IntPtr, Recorder> recorders = new ConcurrentDictionary<IntPtr, Recorder> ();
+		static readonly Lazy<IntPtr> recorderClass = new Lazy<IntPtr> (() => {
+			IntPtr cls = objc_allocateClassPair (Class.Get ("NSObject"), "DelegateRecorder", 0);
+			for (int i = 0; i < messages.Length; i += 2)
+				class_addMethod (cls, ObjCMessaging.Selector (messages [i]), (IntPtr)(delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void>)&Record, messages [i + 1]);
+			objc_registerClassPair (cls);
+			return cls;
+		});
+
+		public readonly IntPtr Raw;
+		public readonly List<(string Selector, IntPtr Argument)> Messages = new List<(string, IntPtr)> ();
+
+		public Recorder ()
+		{
+			Raw = (IntPtr)ObjCMessaging.objc_msgSend ((IntPtr)ObjCMessaging.objc_msgSend (recorderClass.Value, "alloc", typeof (IntPtr)), "init", typeof (IntPtr));
+			recorders [Raw] = this;
+		}
+
+		[UnmanagedCallersOnly]
+		static void Record (IntPtr self, IntPtr sel, IntPtr sender, IntPtr argument)
+		{
+			recorders [self].Messages.Add ((ObjCMessaging.SelectorName (sel), argument));
+		}
+
+		public bool Heard (string selector) => Messages.Exists (m => m.Selector == selector);
+
+		// Runs the current run loop, as a Cocoa program's main loop does, until the selector is heard.
+		public bool RunUntil (string selector, double seconds = 10)
+		{
+			IntPtr loop = (IntPtr)ObjCMessaging.objc_msgSend (Class.Get ("NSRunLoop"), "currentRunLoop", typeof (IntPtr));
+			for (var end = DateTime.Now.AddSeconds (seconds); !Heard (selector) && DateTime.Now < end; ) {
+				IntPtr soon = (IntPtr)ObjCMessaging.objc_msgSend (Class.Get ("NSDate"), "dateWithTimeIntervalSinceNow:", typeof (IntPtr), typeof (double), 0.05);
+				ObjCMessaging.objc_msgSend (loop, "runUntilDate:", typeof (void), typeof (IntPtr), soon);
+			}
+			return Heard (selector);
 		}
 	}
 }

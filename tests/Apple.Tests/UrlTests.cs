@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -185,6 +186,47 @@ namespace Apple.Tests
 				Marshal.FreeHGlobal (response);
 				Marshal.FreeHGlobal (error);
 			}
+		}
+
+		[Fact]
+		public void Downloads ()
+		{
+			using var server = Serve ("downloaded body", out string url);
+			string path = Path.Combine (Path.GetTempPath (), "download-" + Guid.NewGuid ());
+			var request = (NSURLRequest)NSURLRequest.RequestWithURL (Url (url));
+			var heard = new Recorder ();
+			var download = new NSURLDownload (request, heard.Raw);
+			Assert.Equal (url, AbsoluteString (download.request.urL));
+			download.setDestination_allowOverwrite (path, true);
+			Assert.True (heard.RunUntil ("downloadDidFinish:"));
+			Assert.Equal ("downloaded body", File.ReadAllText (path));
+			Assert.True (heard.Heard ("download:didReceiveResponse:"));
+			Assert.Equal (15, heard.Messages.FindAll (m => m.Selector == "download:didReceiveDataOfLength:").Sum (m => (int)m.Argument));
+
+			// Not over an existing file unless allowed.
+			var refused = new Recorder ();
+			File.WriteAllText (path, "kept");
+			new NSURLDownload (request, refused.Raw).setDestination_allowOverwrite (path, false);
+			Assert.True (refused.RunUntil ("download:didFailWithError:"));
+			Assert.Equal ("kept", File.ReadAllText (path));
+			File.Delete (path);
+
+			// A cancelled download stops: nothing more is heard, nothing written.
+			var cancelled = new Recorder ();
+			var stopped = new NSURLDownload (request, cancelled.Raw);
+			stopped.setDestination_allowOverwrite (path, true);
+			stopped.cancel ();
+			Assert.False (cancelled.RunUntil ("downloadDidFinish:", 1));
+			Assert.Empty (cancelled.Messages);
+			Assert.False (File.Exists (path));
+
+			// Nothing serves this URL: the delegate hears of the failure and no file is written.
+			var failed = new Recorder ();
+			var nowhere = (NSURLRequest)NSURLRequest.RequestWithURL (Url ($"http://127.0.0.1:{FreePort ()}/none"));
+			new NSURLDownload (nowhere, failed.Raw).setDestination_allowOverwrite (path, true);
+			Assert.True (failed.RunUntil ("download:didFailWithError:"));
+			Assert.IsType<NSError> (NSObject.NS2Net (failed.Messages [0].Argument));
+			Assert.False (File.Exists (path));
 		}
 
 		[Fact]
