@@ -64,13 +64,19 @@
 		      nextGlyphIndex: (NSUInteger *)nextGlyph
 {
   unsigned int next = startGlyphIndex;
+  /* Lines after the first are laid out below the line before them (read without additional
+     layout: GNUstep's own would lay out the glyphs this call is to lay out). */
+  NSRect previous = startGlyphIndex == 0 ? NSZeroRect
+    : [aLayoutManager lineFragmentRectForGlyphAtIndex: startGlyphIndex - 1
+				       effectiveRange: NULL
+			      withoutAdditionalLayout: YES];
 
   ASSIGN(layoutManager, aLayoutManager);
   ASSIGN(container, [[aLayoutManager textContainers] firstObject]);
   [[GSHorizontalTypesetter sharedInstance] layoutGlyphsInLayoutManager: aLayoutManager
 						       inTextContainer: container
 						  startingAtGlyphIndex: startGlyphIndex
-					      previousLineFragmentRect: NSZeroRect
+					      previousLineFragmentRect: previous
 							nextGlyphIndex: &next
 						 numberOfLineFragments: maxNumLines];
   *nextGlyph = next;

@@ -189,5 +189,30 @@ namespace Apple.Tests
 			Assert.Equal (storage.Raw, typesetter.currentTextStorage.Raw);
 			Assert.True (typesetter.baselineOffsetInLayoutManager_glyphIndex (layout, 0) > 0);
 		}
+
+		[Fact]
+		public void TypesettingLineByLine ()
+		{
+			var storage = new NSTextStorage ("first\nsecond\nthird");
+			var layout = LayoutManager ();
+			Send (layout, "addTextContainer:", new NSTextContainer (new NSSize (90, 1000)));
+			storage.addLayoutManager (layout);
+			var typesetter = (NSSimpleHorizontalTypesetter)NSSimpleHorizontalTypesetter.SharedInstance;
+			var tops = new double [3];
+			IntPtr next = Marshal.AllocHGlobal (8);
+			try {
+				Marshal.WriteInt64 (next, 0);
+				for (int line = 0; line < 3; line++) {
+					uint start = (uint)Marshal.ReadInt64 (next);
+					typesetter.layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex (layout, start, 1, next);
+					Assert.True (Marshal.ReadInt64 (next) > start);
+					// Read without additional layout: GNUstep's own would lay out again what the typesetter did.
+					tops [line] = ((NSRect)ObjCMessaging.objc_msgSend (layout.Raw, "lineFragmentRectForGlyphAtIndex:effectiveRange:withoutAdditionalLayout:", typeof (ValueType), typeof (uint), start, typeof (IntPtr), IntPtr.Zero, typeof (bool), true)).origin.y;
+				}
+			} finally {
+				Marshal.FreeHGlobal (next);
+			}
+			Assert.True (tops [0] < tops [1] && tops [1] < tops [2], string.Join (", ", tops));
+		}
 	}
 }
