@@ -3,8 +3,9 @@
    NSScriptExecutionContext, NSScriptCommand: categories here) or not at all
    (NSScriptObjectSpecifier, NSNameSpecifier, NSMiddleSpecifier, NSSetCommand: classes here).
    They keep what they are given, as suite dictionaries in the .scriptSuite form
-   (Classes, Commands, Attributes, Arguments, Type, ReadOnly, Optional, CommandClass), and answer
-   from it. The shells have no instance variables, so a category keeps its object's values in a
+   (Classes, Commands, Attributes, ToManyRelationships, ToOneRelationships, Arguments, Type,
+   ReadOnly, Optional, CommandClass, Superclass, AppleEventCode, ResultAppleEventCode,
+   SupportedCommands, DefaultSubcontainerAttribute, LocationRequiredToCreate), and answer from it. The shells have no instance variables, so a category keeps its object's values in a
    dictionary of their own. */
 #import <Foundation/Foundation.h>
 
@@ -44,6 +45,64 @@ static id Shared (Class c, id *shared)
   if (*shared == nil)
     *shared = [c new];
   return *shared;
+}
+
+@interface NSScriptSuiteRegistry (Stand_in)
++ (NSScriptSuiteRegistry *) sharedScriptSuiteRegistry;
+- (uint32_t) appleEventCodeForSuite: (NSString *)suiteName;
+@end
+
+@interface NSScriptClassDescription (Stand_in)
+- (NSString *) suiteName;
+- (NSString *) className;
+- (uint32_t) appleEventCode;
+- (NSScriptClassDescription *) classDescriptionForKey: (NSString *)key;
+@end
+
+@interface NSScriptCommandDescription (Stand_in)
+- (NSString *) suiteName;
+- (NSString *) commandName;
+- (uint32_t) appleEventClassCode;
+- (uint32_t) appleEventCode;
+@end
+
+/* An Apple event code: the four characters of its string, big-endian ("docu" is 0x646F6375). */
+static uint32_t Code (NSString *code)
+{
+  const char *c = [code UTF8String];
+  uint32_t value = 0;
+  int i;
+
+  for (i = 0; c != NULL && i < 4 && c[i] != 0; i++)
+    value = value << 8 | (unsigned char)c[i];
+  return value;
+}
+
+/* Every description of a kind ("classes", "commands") the registry keeps, of every suite. */
+static NSArray *All (NSString *kind)
+{
+  NSMutableArray *all = [NSMutableArray array];
+  NSEnumerator *e = [[Values ([NSScriptSuiteRegistry sharedScriptSuiteRegistry]) objectForKey: kind]
+		      objectEnumerator];
+  NSDictionary *suite;
+
+  while ((suite = [e nextObject]) != nil)
+    [all addObjectsFromArray: [suite allValues]];
+  return all;
+}
+
+/* The registered description of a class named "Suite.Class", or "Class" in any suite. */
+static NSScriptClassDescription *Described (NSString *name)
+{
+  NSRange dot = [name rangeOfString: @"." options: NSBackwardsSearch];
+  NSEnumerator *e = [All (@"classes") objectEnumerator];
+  NSScriptClassDescription *d;
+
+  while ((d = [e nextObject]) != nil)
+    if (dot.length == 0 ? [[d className] isEqual: name]
+      : [name isEqual: [NSString stringWithFormat: @"%@.%@", [d suiteName], [d className]]])
+      return d;
+  return nil;
 }
 
 @interface NSScriptCommand (Stand_in)
@@ -108,6 +167,91 @@ static id Shared (Class c, id *shared)
 {
   return [[[[self attributes] objectForKey: key] objectForKey: @"ReadOnly"] boolValue];
 }
+
+- (NSDictionary *) dict
+{
+  return [Values (self) objectForKey: @"dict"];
+}
+
+/* The keys of its attributes and relationships, each with its dictionary. */
+- (NSDictionary *) keys
+{
+  NSMutableDictionary *keys = [NSMutableDictionary dictionary];
+
+  [keys addEntriesFromDictionary: [self attributes]];
+  [keys addEntriesFromDictionary: [[self dict] objectForKey: @"ToManyRelationships"]];
+  [keys addEntriesFromDictionary: [[self dict] objectForKey: @"ToOneRelationships"]];
+  return keys;
+}
+
+- (NSScriptClassDescription *) superclassDescription
+{
+  return Described ([[self dict] objectForKey: @"Superclass"]);
+}
+
+- (uint32_t) appleEventCode
+{
+  return Code ([[self dict] objectForKey: @"AppleEventCode"]);
+}
+
+- (BOOL) matchesAppleEventCode: (uint32_t)code
+{
+  return code == [self appleEventCode] || [[self superclassDescription] matchesAppleEventCode: code];
+}
+
+- (uint32_t) appleEventCodeForKey: (NSString *)key
+{
+  return Code ([[[self keys] objectForKey: key] objectForKey: @"AppleEventCode"]);
+}
+
+- (NSString *) keyWithAppleEventCode: (uint32_t)code
+{
+  NSEnumerator *e = [[self keys] keyEnumerator];
+  NSString *key;
+
+  while ((key = [e nextObject]) != nil)
+    if ([self appleEventCodeForKey: key] == code)
+      return key;
+  return nil;
+}
+
+- (NSScriptClassDescription *) classDescriptionForKey: (NSString *)key
+{
+  return Described ([[[self keys] objectForKey: key] objectForKey: @"Type"]);
+}
+
+/* SupportedCommands names "Suite.Command" with the selector that handles it, here or in the
+   superclass description. */
+- (NSString *) selectorNameForCommand: (NSScriptCommandDescription *)commandDef
+{
+  NSString *name = [[[self dict] objectForKey: @"SupportedCommands"] objectForKey:
+    [NSString stringWithFormat: @"%@.%@", [commandDef suiteName], [commandDef commandName]]];
+
+  return name ? name : [[self superclassDescription] selectorNameForCommand: commandDef];
+}
+
+- (BOOL) supportsCommand: (NSScriptCommandDescription *)commandDef
+{
+  return [self selectorNameForCommand: commandDef] != nil;
+}
+
+- (SEL) selectorForCommand: (NSScriptCommandDescription *)commandDef
+{
+  NSString *name = [self selectorNameForCommand: commandDef];
+
+  return name ? NSSelectorFromString (name) : NULL;
+}
+
+- (NSString *) defaultSubcontainerAttributeKey
+{
+  return [[self dict] objectForKey: @"DefaultSubcontainerAttribute"];
+}
+
+- (BOOL) isLocationRequiredToCreateForKey: (NSString *)key
+{
+  return [[[[[self dict] objectForKey: @"ToManyRelationships"] objectForKey: key]
+	    objectForKey: @"LocationRequiredToCreate"] boolValue];
+}
 @end
 
 @implementation NSScriptCommandDescription (Stand_in)
@@ -160,9 +304,36 @@ static id Shared (Class c, id *shared)
   return [[[[[self dict] objectForKey: @"Arguments"] objectForKey: name] objectForKey: @"Optional"] boolValue];
 }
 
+- (NSScriptCommand *) createCommandInstanceWithZone: (NSZone *)zone
+{
+  return AUTORELEASE([[NSClassFromString ([self commandClassName]) allocWithZone: zone]
+		       initWithCommandDescription: self]);
+}
+
 - (NSScriptCommand *) createCommandInstance
 {
-  return AUTORELEASE([[NSClassFromString ([self commandClassName]) alloc] initWithCommandDescription: self]);
+  return [self createCommandInstanceWithZone: NSDefaultMallocZone ()];
+}
+
+/* The event class of a command is its suite's code. */
+- (uint32_t) appleEventClassCode
+{
+  return [[NSScriptSuiteRegistry sharedScriptSuiteRegistry] appleEventCodeForSuite: [self suiteName]];
+}
+
+- (uint32_t) appleEventCode
+{
+  return Code ([[self dict] objectForKey: @"AppleEventCode"]);
+}
+
+- (uint32_t) appleEventCodeForArgumentWithName: (NSString *)name
+{
+  return Code ([[[[self dict] objectForKey: @"Arguments"] objectForKey: name] objectForKey: @"AppleEventCode"]);
+}
+
+- (uint32_t) appleEventCodeForReturnType
+{
+  return Code ([[self dict] objectForKey: @"ResultAppleEventCode"]);
 }
 @end
 
@@ -239,6 +410,73 @@ static id Shared (Class c, id *shared)
       forKey: name];
   if (bundle != nil)
     [[self descriptions: @"bundles" inSuite: suite] setObject: bundle forKey: @"bundle"];
+  [[self descriptions: @"suites" inSuite: suite] setDictionary: dict];
+}
+
+/* Every .scriptSuite property list of the bundle. */
+- (void) loadSuitesFromBundle: (NSBundle *)bundle
+{
+  NSEnumerator *e = [[bundle pathsForResourcesOfType: @"scriptSuite" inDirectory: nil] objectEnumerator];
+  NSString *path;
+
+  while ((path = [e nextObject]) != nil)
+    [self loadSuiteWithDictionary: [NSDictionary dictionaryWithContentsOfFile: path] fromBundle: bundle];
+}
+
+- (void) registerClassDescription: (NSScriptClassDescription *)classDesc
+{
+  [[self descriptions: @"classes" inSuite: [classDesc suiteName]] setObject: classDesc
+								     forKey: [classDesc className]];
+}
+
+- (void) registerCommandDescription: (NSScriptCommandDescription *)commandDef
+{
+  [[self descriptions: @"commands" inSuite: [commandDef suiteName]] setObject: commandDef
+									forKey: [commandDef commandName]];
+}
+
+- (NSBundle *) bundleForSuite: (NSString *)suiteName
+{
+  return [[[Values (self) objectForKey: @"bundles"] objectForKey: suiteName] objectForKey: @"bundle"];
+}
+
+- (uint32_t) appleEventCodeForSuite: (NSString *)suiteName
+{
+  return Code ([[[Values (self) objectForKey: @"suites"] objectForKey: suiteName] objectForKey: @"AppleEventCode"]);
+}
+
+- (NSString *) suiteForAppleEventCode: (uint32_t)code
+{
+  NSEnumerator *e = [[Values (self) objectForKey: @"suites"] keyEnumerator];
+  NSString *suite;
+
+  while ((suite = [e nextObject]) != nil)
+    if ([self appleEventCodeForSuite: suite] == code)
+      return suite;
+  return nil;
+}
+
+- (NSScriptClassDescription *) classDescriptionWithAppleEventCode: (uint32_t)code
+{
+  NSEnumerator *e = [All (@"classes") objectEnumerator];
+  NSScriptClassDescription *d;
+
+  while ((d = [e nextObject]) != nil)
+    if ([d appleEventCode] == code)
+      return d;
+  return nil;
+}
+
+- (NSScriptCommandDescription *) commandDescriptionWithAppleEventClass: (uint32_t)eventClass
+						      andAppleEventCode: (uint32_t)code
+{
+  NSEnumerator *e = [All (@"commands") objectEnumerator];
+  NSScriptCommandDescription *d;
+
+  while ((d = [e nextObject]) != nil)
+    if ([d appleEventClassCode] == eventClass && [d appleEventCode] == code)
+      return d;
+  return nil;
 }
 
 - (NSArray *) suiteNames
@@ -335,6 +573,16 @@ static id Shared (Class c, id *shared)
       ASSIGN(key, property);
     }
   return self;
+}
+
+/* The container's class description is that of what the container specifier specifies: the
+   class description of its key. */
+- (id) initWithContainerSpecifier: (NSScriptObjectSpecifier *)container key: (NSString *)property
+{
+  return [self initWithContainerClassDescription:
+		 (container ? [container->containerClassDescription classDescriptionForKey: container->key] : nil)
+			      containerSpecifier: container
+					     key: property];
 }
 
 - (void) dealloc
