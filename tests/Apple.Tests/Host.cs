@@ -107,15 +107,17 @@ namespace Apple.Tests
 
 		public bool Heard (string selector) => Messages.Exists (m => m.Selector == selector);
 
-		// Runs the current run loop, as a Cocoa program's main loop does, until the selector is heard.
-		public bool RunUntil (string selector, double seconds = 10)
+		public bool RunUntil (string selector, double seconds = 10) => RunUntil (() => Heard (selector), seconds);
+
+		// Runs the current run loop, as a Cocoa program's main loop does, until done.
+		public static bool RunUntil (Func<bool> done, double seconds = 10)
 		{
 			IntPtr loop = (IntPtr)ObjCMessaging.objc_msgSend (Class.Get ("NSRunLoop"), "currentRunLoop", typeof (IntPtr));
-			for (var end = DateTime.Now.AddSeconds (seconds); !Heard (selector) && DateTime.Now < end; ) {
+			for (var end = DateTime.Now.AddSeconds (seconds); !done () && DateTime.Now < end; ) {
 				IntPtr soon = (IntPtr)ObjCMessaging.objc_msgSend (Class.Get ("NSDate"), "dateWithTimeIntervalSinceNow:", typeof (IntPtr), typeof (double), 0.05);
 				ObjCMessaging.objc_msgSend (loop, "runUntilDate:", typeof (void), typeof (IntPtr), soon);
 			}
-			return Heard (selector);
+			return done ();
 		}
 	}
 }

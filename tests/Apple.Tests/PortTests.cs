@@ -43,15 +43,24 @@ namespace Apple.Tests
 		[Fact]
 		public void NetServices ()
 		{
-			var service = new NSNetService ("local.", "_demo._tcp.", "Demo", 4242);
-			Assert.Equal (("local.", "_demo._tcp.", "Demo"), (service.domain, service.type, service.name));
+			// The test command starts avahi-daemon, the mDNS responder GNUstep's net services use.
+			string name = $"Demo {Guid.NewGuid ():N}";
+			var service = new NSNetService ("local.", "_demo._tcp.", name, 4242);
+			Assert.Equal (("local.", "_demo._tcp.", name), (service.domain, service.type, service.name));
+			var published = new Recorder ();
+			service.delegate_ = published.Raw;
 			service.publish ();
-			service.stop ();
+			Assert.True (published.RunUntil ("netServiceDidPublish:"), string.Join (", ", published.Messages));
 
 			var browser = new NSNetServiceBrowser ();
 			browser.init ();
+			var found = new Recorder ();
+			browser.delegate_ = found.Raw;
 			browser.searchForServicesOfType_inDomain ("_demo._tcp.", "local.");
+			Assert.True (Recorder.RunUntil (() => found.Messages.Exists (m => m.Selector == "netServiceBrowser:didFindService:moreComing:"
+				&& ((NSNetService)NSObject.NS2Net (m.Argument)).name == name)));
 			browser.stop ();
+			service.stop ();
 		}
 
 		[Fact]
