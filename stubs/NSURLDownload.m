@@ -57,7 +57,7 @@ static void Tell (NSURLDownload *download, SEL selector, id argument)
 - (void) dealloc
 {
   NSMapRemove (Downloads (), self);
-  NSZoneFree ([self zone], _NSURLDownloadInternal);
+  RELEASE((id)_NSURLDownloadInternal);	/* GNUstep's own, made in +allocWithZone: */
   [super dealloc];
 }
 

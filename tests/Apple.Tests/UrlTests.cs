@@ -192,7 +192,9 @@ namespace Apple.Tests
 		public void Downloads ()
 		{
 			using var server = Serve ("downloaded body", out string url);
-			string path = Path.Combine (Path.GetTempPath (), "download-" + Guid.NewGuid ());
+			// Over an existing, longer file, as allowed.
+			string path = Path.GetTempFileName ();
+			File.WriteAllText (path, "an older and longer content");
 			var request = (NSURLRequest)NSURLRequest.RequestWithURL (Url (url));
 			var heard = new Recorder ();
 			var download = new NSURLDownload (request, heard.Raw);
