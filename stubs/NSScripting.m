@@ -5,8 +5,9 @@
    They keep what they are given, as suite dictionaries in the .scriptSuite form
    (Classes, Commands, Attributes, ToManyRelationships, ToOneRelationships, Arguments, Type,
    ReadOnly, Optional, CommandClass, Superclass, AppleEventCode, ResultAppleEventCode,
-   SupportedCommands, DefaultSubcontainerAttribute, LocationRequiredToCreate), and answer from it. The shells have no instance variables, so a category keeps its object's values in a
-   dictionary of their own. */
+   SupportedCommands, DefaultSubcontainerAttribute, LocationRequiredToCreate), and answer from it.
+   The shells have no instance variables, so a category keeps its object's values in a dictionary
+   of their own. */
 #import <Foundation/Foundation.h>
 
 static NSMapTable *values;
@@ -94,13 +95,12 @@ static NSArray *All (NSString *kind)
 /* The registered description of a class named "Suite.Class", or "Class" in any suite. */
 static NSScriptClassDescription *Described (NSString *name)
 {
-  NSRange dot = [name rangeOfString: @"." options: NSBackwardsSearch];
   NSEnumerator *e = [All (@"classes") objectEnumerator];
   NSScriptClassDescription *d;
 
   while ((d = [e nextObject]) != nil)
-    if (dot.length == 0 ? [[d className] isEqual: name]
-      : [name isEqual: [NSString stringWithFormat: @"%@.%@", [d suiteName], [d className]]])
+    if ([name isEqual: [d className]]
+      || [name isEqual: [NSString stringWithFormat: @"%@.%@", [d suiteName], [d className]]])
       return d;
   return nil;
 }
