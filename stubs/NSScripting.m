@@ -12,7 +12,8 @@
 
 static NSMapTable *values;
 
-static NSMutableDictionary *Values (id object)
+/* Shared with the other stand-ins that keep an object's values (NSURLDownload.m). */
+NSMutableDictionary *Values (id object)
 {
   NSMutableDictionary *d;
 
@@ -27,7 +28,7 @@ static NSMutableDictionary *Values (id object)
   return d;
 }
 
-static void Forget (id object)
+void Forget (id object)
 {
   if (values != nil)
     NSMapRemove (values, object);

@@ -6,32 +6,22 @@
    download:didFailWithError:. Each download's state is a dictionary of its own. */
 #import <Foundation/Foundation.h>
 
-static NSMapTable *downloads;
-
-static NSMapTable *Downloads (void)
-{
-  if (downloads == nil)
-    downloads = NSCreateMapTable (NSNonOwnedPointerMapKeyCallBacks, NSObjectMapValueCallBacks, 0);
-  return downloads;
-}
-
-static NSMutableDictionary *State (NSURLDownload *download)
-{
-  return NSMapGet (Downloads (), download);
-}
+/* Each object's own dictionary of values, kept by NSScripting.m. */
+NSMutableDictionary *Values (id object);
+void Forget (id object);
 
 /* The file is closed and the connection let go, whether the download finished, failed or was
    cancelled. */
 static void Ended (NSURLDownload *download)
 {
-  [[State (download) objectForKey: @"file"] closeFile];
-  [State (download) removeObjectsForKeys:
+  [[Values (download) objectForKey: @"file"] closeFile];
+  [Values (download) removeObjectsForKeys:
     [NSArray arrayWithObjects: @"file", @"connection", nil]];
 }
 
 static id Delegate (NSURLDownload *download)
 {
-  return [[State (download) objectForKey: @"delegate"] nonretainedObjectValue];
+  return [[Values (download) objectForKey: @"delegate"] nonretainedObjectValue];
 }
 
 static void Tell (NSURLDownload *download, SEL selector, id argument)
@@ -43,9 +33,8 @@ static void Tell (NSURLDownload *download, SEL selector, id argument)
 @implementation NSURLDownload (Loading)
 - (id) initWithRequest: (NSURLRequest *)request delegate: (id)delegate
 {
-  NSMutableDictionary *state = [NSMutableDictionary dictionary];
+  NSMutableDictionary *state = Values (self);
 
-  NSMapInsert (Downloads (), self, state);
   [state setObject: [[request copy] autorelease] forKey: @"request"];
   if (delegate != nil)
     [state setObject: [NSValue valueWithNonretainedObject: delegate] forKey: @"delegate"];
@@ -56,26 +45,26 @@ static void Tell (NSURLDownload *download, SEL selector, id argument)
 
 - (void) dealloc
 {
-  NSMapRemove (Downloads (), self);
+  Forget (self);
   RELEASE((id)_NSURLDownloadInternal);	/* GNUstep's own, made in +allocWithZone: */
   [super dealloc];
 }
 
 - (NSURLRequest *) request
 {
-  return [State (self) objectForKey: @"request"];
+  return [Values (self) objectForKey: @"request"];
 }
 
 - (void) setDestination: (NSString *)path allowOverwrite: (BOOL)allowOverwrite
 {
-  [State (self) setObject: path forKey: @"path"];
-  [State (self) setObject: [NSNumber numberWithBool: allowOverwrite] forKey: @"allowOverwrite"];
+  [Values (self) setObject: path forKey: @"path"];
+  [Values (self) setObject: [NSNumber numberWithBool: allowOverwrite] forKey: @"allowOverwrite"];
 }
 
 /* Stops loading; what was written so far stays. */
 - (void) cancel
 {
-  [[State (self) objectForKey: @"connection"] cancel];
+  [[Values (self) objectForKey: @"connection"] cancel];
   Ended (self);
 }
 
@@ -87,13 +76,13 @@ static void Tell (NSURLDownload *download, SEL selector, id argument)
 
 - (void) connection: (NSURLConnection *)connection didReceiveResponse: (NSURLResponse *)response
 {
-  NSString *path = [State (self) objectForKey: @"path"];
+  NSString *path = [Values (self) objectForKey: @"path"];
   NSFileManager *files = [NSFileManager defaultManager];
 
   if (path != nil)
     {
       if ([files fileExistsAtPath: path]
-	&& ![[State (self) objectForKey: @"allowOverwrite"] boolValue])
+	&& ![[Values (self) objectForKey: @"allowOverwrite"] boolValue])
 	{
 	  [connection cancel];
 	  [self connection: connection didFailWithError:
@@ -103,14 +92,14 @@ static void Tell (NSURLDownload *download, SEL selector, id argument)
 	  return;
 	}
       [files createFileAtPath: path contents: nil attributes: nil];
-      [State (self) setObject: [NSFileHandle fileHandleForWritingAtPath: path] forKey: @"file"];
+      [Values (self) setObject: [NSFileHandle fileHandleForWritingAtPath: path] forKey: @"file"];
     }
   Tell (self, @selector(download:didReceiveResponse:), response);
 }
 
 - (void) connection: (NSURLConnection *)connection didReceiveData: (NSData *)data
 {
-  [(NSFileHandle *)[State (self) objectForKey: @"file"] writeData: data];
+  [(NSFileHandle *)[Values (self) objectForKey: @"file"] writeData: data];
   if ([Delegate (self) respondsToSelector: @selector(download:didReceiveDataOfLength:)])
     [Delegate (self) download: self didReceiveDataOfLength: [data length]];
 }
