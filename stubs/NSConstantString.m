@@ -48,4 +48,9 @@
 {
   return [self initWithCharactersNoCopy: chars length: length freeWhenDone: NO];
 }
+
+- (id) initWithCStringNoCopy: (char *)bytes length: (NSUInteger)length
+{
+  return [self initWithCStringNoCopy: bytes length: length freeWhenDone: NO];
+}
 @end

@@ -3,9 +3,23 @@
      +portWithNumber:onHost:forceAddress:listener:;
    - NSMessagePortNameServer's -registerPort:name: and -portForName:host:, handed on to GNUstep's
      -registerPort:forName: and -portForName:onHost:;
+   - NSPort's -scheduleInRunLoop:forMode: and -removeFromRunLoop:forMode:, handed on to GNUstep's
+     NSRunLoop -addPort:forMode: and -removePort:forMode:;
    - NSMachPort, which GNUstep has not (there is no Mach on Linux): a port that keeps its number,
      or, made with -init, takes one of its own. */
 #import <Foundation/Foundation.h>
+
+@implementation NSPort (RunLoopScheduling)
+- (void) scheduleInRunLoop: (NSRunLoop *)runLoop forMode: (NSString *)mode
+{
+  [runLoop addPort: self forMode: mode];
+}
+
+- (void) removeFromRunLoop: (NSRunLoop *)runLoop forMode: (NSString *)mode
+{
+  [runLoop removePort: self forMode: mode];
+}
+@end
 
 @implementation NSSocketPort (TCPPortInitializers)
 - (id) initWithTCPPort: (unsigned short)port

@@ -130,10 +130,11 @@ namespace Apple.Tests
 		{
 			var text = new NSConstantString ("abc");
 			Assert.Equal ((3u, (ushort)'b', "abc"), (text.length, text.characterAtIndex (1), text.cString));
-			var formatted = new NSConstantString ((object)"x=%d");
+			var first = new NSConstantString ("keelson", 4);
+			Assert.Equal (("keel", 4u), (first.cString, first.length));
+			var formatted = new NSConstantString ((object)"100%%");
 			Assert.Equal ("NSConstantString", formatted.ClassName);
-			// The format's %d reads the bridge's unused argument register, which is zero.
-			Assert.Equal (("x=0", 3u), (formatted.cString, formatted.length));
+			Assert.Equal (("100%", 4u), (formatted.cString, formatted.length));
 		}
 
 		[Fact]

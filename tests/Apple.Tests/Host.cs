@@ -45,6 +45,14 @@ namespace Apple.Tests
 			return array;
 		}
 
+		protected static NSData Data (string text) => (NSData)Send ("NSData", "dataWithBytes:length:", Marshal.StringToHGlobalAnsi (text), (IntPtr)text.Length);
+
+		protected static string Text (NSData data)
+		{
+			int length = (int)(uint)ObjCMessaging.objc_msgSend (data.Raw, "length", typeof (uint));
+			return Marshal.PtrToStringUTF8 ((IntPtr)ObjCMessaging.objc_msgSend (data.Raw, "bytes", typeof (IntPtr)), length);
+		}
+
 		protected static object Send (object receiver, string selector, params object[] arguments)
 		{
 			var typesAndValues = new object [2 * arguments.Length];
@@ -68,7 +76,8 @@ namespace Apple.Tests
 	}
 
 	// A delegate as a caller makes one: an Objective-C object of a class defined on the runtime.
-	// It records each delegate message it is sent: the selector and the argument after the sender.
+	// It records each delegate message it is sent: the selector, the sender (kept, so that it can be
+	// read after the run loop lets it go) and the argument after the sender.
 	public sealed unsafe class Recorder
 	{
 		[DllImport ("libobjc.so.4")] static extern IntPtr objc_allocateClassPair (IntPtr superclass, string name, IntPtr extraBytes);
@@ -79,7 +88,7 @@ namespace Apple.Tests
 			"download:didReceiveResponse:", "v@:@@", "download:didReceiveDataOfLength:", "v@:@Q",
 			"downloadDidFinish:", "v@:@", "download:didFailWithError:", "v@:@@",
 			"netServiceDidPublish:", "v@:@", "netService:didNotPublish:", "v@:@@",
-			"netServiceBrowser:didFindService:moreComing:", "v@:@@C",
+			"netServiceBrowser:didFindService:moreComing:", "v@:@@C", "handlePortMessage:", "v@:@",
 		};
 		static readonly ConcurrentDictionary<IntPtr, Recorder> recorders = new ConcurrentDictionary<IntPtr, Recorder> ();
 		static readonly Lazy<IntPtr> recorderClass = new Lazy<IntPtr> (() => {
@@ -91,7 +100,7 @@ namespace Apple.Tests
 		});
 
 		public readonly IntPtr Raw;
-		public readonly List<(string Selector, IntPtr Argument)> Messages = new List<(string, IntPtr)> ();
+		public readonly List<(string Selector, IntPtr Sender, IntPtr Argument)> Messages = new List<(string, IntPtr, IntPtr)> ();
 
 		public Recorder ()
 		{
@@ -102,7 +111,8 @@ namespace Apple.Tests
 		[UnmanagedCallersOnly]
 		static void Record (IntPtr self, IntPtr sel, IntPtr sender, IntPtr argument)
 		{
-			recorders [self].Messages.Add ((ObjCMessaging.SelectorName (sel), argument));
+			ObjCMessaging.objc_msgSend (sender, "retain", typeof (IntPtr));
+			recorders [self].Messages.Add ((ObjCMessaging.SelectorName (sel), sender, argument));
 		}
 
 		public bool Heard (string selector) => Messages.Exists (m => m.Selector == selector);

@@ -89,6 +89,31 @@ namespace Apple.Tests
 		}
 
 		[Fact]
+		public void PortsInARunLoop ()
+		{
+			var port = MessagePort ();
+			var heard = new Recorder ();
+			Send (port, "setDelegate:", heard.Raw);
+			var loop = (NSRunLoop)Send ("NSRunLoop", "currentRunLoop");
+			port.scheduleInRunLoop_forMode (loop, "NSDefaultRunLoopMode");
+			var components = (NSMutableArray)Send ("NSMutableArray", "array");
+			Send (components, "addObject:", Data ("ping"));
+			var soon = (NSDate)NSDate.DateWithTimeIntervalSinceNow (5.0);
+			Assert.Equal ('\u0001', port.sendBeforeDate_msgid_components_from_reserved (soon, 7, components, port, 0));
+			Assert.True (heard.RunUntil ("handlePortMessage:"));
+			IntPtr message = heard.Messages [0].Sender;
+			Assert.Equal (7u, (uint)ObjCMessaging.objc_msgSend (message, "msgid", typeof (uint)));
+			var received = Send (message, "components");
+			Assert.Equal (1u, Count (received));
+			Assert.Equal ("ping", Text ((NSData)Send (received, "objectAtIndex:", IntPtr.Zero)));
+
+			// Taken off the run loop, the port hears nothing more while the loop runs.
+			port.removeFromRunLoop_forMode (loop, "NSDefaultRunLoopMode");
+			Assert.Equal ('\u0001', port.sendBeforeDate_msgid_components_from_reserved (soon, 8, components, port, 0));
+			Assert.False (Recorder.RunUntil (() => heard.Messages.Count > 1, 1));
+		}
+
+		[Fact]
 		public void PortNameServer ()
 		{
 			var names = (NSMessagePortNameServer)NSMessagePortNameServer.SharedInstance;

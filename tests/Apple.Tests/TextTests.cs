@@ -40,6 +40,10 @@ namespace Apple.Tests
 			storage.font = big;
 			Assert.Equal (20.0, (double)ObjCMessaging.objc_msgSend (storage.font.Raw, "pointSize", typeof (double)));
 			Assert.False (storage.fixesAttributesLazily);
+
+			var red = (NSColor)Send ("NSColor", "redColor");
+			storage.foregroundColor = red;
+			Assert.Equal (red.Raw, storage.foregroundColor.Raw);
 		}
 
 		[Fact]

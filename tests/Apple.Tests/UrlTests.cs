@@ -21,14 +21,6 @@ namespace Apple.Tests
 
 		static string AbsoluteString (NSURL url) => (string)Send (url, "absoluteString");
 
-		static NSData Data (string text) => (NSData)Send ("NSData", "dataWithBytes:length:", Marshal.StringToHGlobalAnsi (text), (IntPtr)text.Length);
-
-		static string Text (NSData data)
-		{
-			int length = (int)(uint)ObjCMessaging.objc_msgSend (data.Raw, "length", typeof (uint));
-			return Marshal.PtrToStringUTF8 ((IntPtr)ObjCMessaging.objc_msgSend (data.Raw, "bytes", typeof (IntPtr)), length);
-		}
-
 		static int FreePort ()
 		{
 			var listener = new TcpListener (IPAddress.Loopback, 0);
