@@ -93,7 +93,7 @@ namespace Apple.Tests
 		{
 			var port = MessagePort ();
 			var heard = new Recorder ();
-			Send (port, "setDelegate:", heard.Raw);
+			port.delegate_ = heard.Raw;
 			var loop = (NSRunLoop)Send ("NSRunLoop", "currentRunLoop");
 			port.scheduleInRunLoop_forMode (loop, "NSDefaultRunLoopMode");
 			var components = (NSMutableArray)Send ("NSMutableArray", "array");
