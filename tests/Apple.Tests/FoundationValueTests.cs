@@ -135,6 +135,8 @@ namespace Apple.Tests
 			var formatted = new NSConstantString ((object)"100%%");
 			Assert.Equal ("NSConstantString", formatted.ClassName);
 			Assert.Equal (("100%", 4u), (formatted.cString, formatted.length));
+			Assert.Equal ("a zz b", new NSConstantString ("a %@ b", "zz").cString);
+			Assert.Equal ("<x>", new NSConstantString ("<%@>", null, "x").cString);
 		}
 
 		[Fact]

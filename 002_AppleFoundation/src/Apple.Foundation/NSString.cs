@@ -44,9 +44,10 @@ namespace Apple.Foundation
 		{
 			return NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithContentsOfURL:", typeof(nint), typeof(nint), Net2NS(url)));
 		}
-		public object initWithFormat_arguments(string format, string argList)
+		public unsafe object initWithFormat_arguments(string format, string argList)
 		{
-			return NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithFormat:arguments:", typeof(nint), typeof(nint), Net2NS(format), typeof(nint), Net2NS(argList)));
+			IntPtr* list = stackalloc IntPtr [4];
+			return NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithFormat:arguments:", typeof(nint), typeof(nint), Net2NS(format), typeof(nint), ObjCMessaging.VaList(list, Net2NS(argList))));
 		}
 		public object initWithCoder(NSCoder aDecoder)
 		{
@@ -56,9 +57,10 @@ namespace Apple.Foundation
 		{
 			return NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithCStringNoCopy:length:freeWhenDone:", typeof(nint), typeof(nint), Net2NS(bytes), typeof(uint), length, typeof(bool), freeBuffer));
 		}
-		public object initWithFormat_locale_arguments(string format, NSDictionary dict, string argList)
+		public unsafe object initWithFormat_locale_arguments(string format, NSDictionary dict, string argList)
 		{
-			return NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithFormat:locale:arguments:", typeof(nint), typeof(nint), Net2NS(format), typeof(nint), Net2NS(dict), typeof(nint), Net2NS(argList)));
+			IntPtr* list = stackalloc IntPtr [4];
+			return NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithFormat:locale:arguments:", typeof(nint), typeof(nint), Net2NS(format), typeof(nint), Net2NS(dict), typeof(nint), ObjCMessaging.VaList(list, Net2NS(argList))));
 		}
 		public static IntPtr NSSelector (string name)
 		{

@@ -40,6 +40,21 @@ namespace Apple.Tools
 
 		public static string SelectorName (IntPtr sel) => Marshal.PtrToStringUTF8 (sel_getName (sel));
 
+		// A va_list holding one argument, in list (room for four words), its arguments read from
+		// memory: on AArch64 the bridge writes the pointer answered into the va_list struct's
+		// __stack, both register offsets 0; on x86-64 it is a __va_list_tag whose register offsets
+		// are used up (48, 176).
+		internal static IntPtr VaList (IntPtr* list, IntPtr argument)
+		{
+			list [0] = argument;
+			if (RuntimeInformation.ProcessArchitecture != Architecture.X64)
+				return (IntPtr)list;
+			list [1] = (IntPtr)(48 | 176L << 32);
+			list [2] = (IntPtr)list;
+			list [3] = 0;
+			return (IntPtr)(list + 1);
+		}
+
 		// A message with up to two pointer-sized arguments, sent straight through the IMP.
 		internal static IntPtr Send (IntPtr receiver, string selector, IntPtr a = 0, IntPtr b = 0)
 		{
