@@ -9,13 +9,15 @@ if [ -n "$missing" ]; then
 	apt-get update -qq
 	DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing
 fi
-# The mDNS responder the net services use, on the system D-Bus: each started unless it runs.
-if ! { [ -f /run/dbus/pid ] && kill -0 "$(cat /run/dbus/pid)" 2>/dev/null; }; then
+# The mDNS responder the net services use, on the system D-Bus: each started unless its pid file
+# names it (a pid file left from an earlier boot may name another process).
+runs () { [ "$(cat "/proc/$(cat "$1" 2>/dev/null)/comm" 2>/dev/null)" = "$2" ]; }
+if ! runs /run/dbus/pid dbus-daemon; then
 	mkdir -p /run/dbus
 	rm -f /run/dbus/pid
 	dbus-daemon --system --fork
 fi
-avahi-daemon --check 2>/dev/null || avahi-daemon --daemonize --no-drop-root
+runs /run/avahi-daemon/pid avahi-daemon || { rm -f /run/avahi-daemon/pid; avahi-daemon --daemonize --no-drop-root; }
 mkdir -p stubs/build
 gcc -shared $(gnustep-config --objc-flags) stubs/*.m -o stubs/build/libCocoaStubs.so $(gnustep-config --gui-libs)
 xvfb-run -a dotnet test Apple.sln
