@@ -49,7 +49,7 @@ namespace Apple.Tools
 			list [0] = argument;
 			if (RuntimeInformation.ProcessArchitecture != Architecture.X64)
 				return (IntPtr)list;
-			list [1] = (IntPtr)(48 | 176L << 32);
+			list [1] = new IntPtr (48 | 176L << 32);
 			list [2] = (IntPtr)list;
 			list [3] = 0;
 			return (IntPtr)(list + 1);
