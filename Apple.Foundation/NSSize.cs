@@ -6,9 +6,9 @@ namespace Apple.Foundation {
 		public float width;
 		public float height;
 
-		public NSSize (float a, float b){
-			this.width = a;
-			this.height = b;
+		public NSSize (float width, float height){
+			this.width = width;
+			this.height = height;
 		}
 	}
 }
