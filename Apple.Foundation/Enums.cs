@@ -1,12 +1,12 @@
 namespace Apple.Foundation {
-	public enum _noname_0 : int {
+	public enum NSUnicodeReservedBase : int {
 		NSOpenStepUnicodeReservedBase = 62464,
 	}
-	public enum _noname_1 : int {
+	public enum NSKeyValueObservingOptions : int {
 		NSKeyValueObservingOptionNew = 1,
 		NSKeyValueObservingOptionOld = 2,
 	}
-	public enum _noname_7 : int {
+	public enum NSStringEncoding : int {
 		NSUnicodeStringEncoding = 10,
 		NSASCIIStringEncoding = 1,
 		NSWindowsCP1254StringEncoding = 14,
@@ -26,14 +26,14 @@ namespace Apple.Foundation {
 		NSWindowsCP1252StringEncoding = 12,
 		NSWindowsCP1250StringEncoding = 15,
 	}
-	public enum _noname_6 : int {
+	public enum NSStringCompareOptions : int {
 		NSLiteralSearch = 2,
 		NSBackwardsSearch = 4,
 		NSCaseInsensitiveSearch = 1,
 		NSNumericSearch = 64,
 		NSAnchoredSearch = 8,
 	}
-	public enum _noname_2 : int {
+	public enum NSNotFoundValue : int {
 		NSNotFound = 2147483647,
 	}
 }

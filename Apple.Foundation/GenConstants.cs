@@ -46,7 +46,7 @@ namespace Apple.Foundation {
 		NSSaveOptionsNo = 1,
 		NSSaveOptionsYes = 0,
 	}
-	public enum _noname_3 : int {
+	public enum NSOperatingSystem : int {
 		NSMACHOperatingSystem = 5,
 		NSSolarisOperatingSystem = 3,
 		NSWindows95OperatingSystem = 2,
@@ -75,7 +75,7 @@ namespace Apple.Foundation {
 		NSUserDomainMask = 1,
 		NSLocalDomainMask = 2,
 	}
-	public enum _noname_4 : int {
+	public enum NSScriptCommandError : int {
 		NSArgumentsWrongScriptError = 6,
 		NSInternalScriptError = 8,
 		NSReceiverEvaluationScriptError = 1,
@@ -88,7 +88,7 @@ namespace Apple.Foundation {
 		NSKeySpecifierEvaluationScriptError = 2,
 		NSCannotCreateScriptCommandError = 10,
 	}
-	public enum _noname_5 : int {
+	public enum NSScriptObjectSpecifierError : int {
 		NSNoTopLevelContainersSpecifierError = 1,
 		NSNoSpecifierError = 0,
 		NSContainerSpecifierError = 2,
@@ -250,7 +250,7 @@ namespace Apple.Foundation {
 		NSXMLParserAttributeListNotFinishedError = 51,
 		NSXMLParserNAMERequiredError = 68,
 	}
-	public enum _noname_9 : int {
+	public enum NSUndoRunLoopOrdering : int {
 		NSUndoCloseGroupingRunLoopOrdering = 350000,
 	}
 }

@@ -1,6 +1,6 @@
 using System;
 namespace Apple.Foundation {
-	public enum _noname_8 : int {
+	public enum NSURLError : int {
 		NSURLErrorHTTPTooManyRedirects = -1007,
 		NSURLErrorCannotConnectToHost = -1004,
 		NSURLErrorUnknown = -1,

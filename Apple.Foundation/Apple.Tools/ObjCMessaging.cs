@@ -412,7 +412,7 @@ namespace Apple.Tools
 				return Enum.ToObject (type, l);
 			// GNUstep's NSNotFound (NSIntegerMax) in the binding's 32 bits is the binding's NSNotFound.
 			if (!floating && l == long.MaxValue && (type == typeof (int) || type == typeof (uint)))
-				l = int.MaxValue;
+				l = (long)NSNotFoundValue.NSNotFound;
 			unchecked {
 				if (type == typeof (int)) return (int)l;
 				if (type == typeof (uint)) return (uint)l;

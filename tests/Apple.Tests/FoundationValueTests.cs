@@ -81,7 +81,7 @@ namespace Apple.Tests
 		public void IndexSetsAnswerNotFoundPastTheirEnds ()
 		{
 			var set = new NSIndexSet (new NSRange (2, 3));
-			var notFound = (uint) _noname_2.NSNotFound;
+			var notFound = (uint) NSNotFoundValue.NSNotFound;
 			Assert.Equal (notFound, set.indexGreaterThanIndex (4));
 			Assert.Equal (notFound, set.indexLessThanIndex (2));
 			Assert.Equal (notFound, ((NSIndexSet)NSIndexSet.IndexSet).firstIndex);
