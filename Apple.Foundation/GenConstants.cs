@@ -38,7 +38,7 @@ namespace Apple.Foundation {
 	public enum NSRoundingMode : int {
 		NSRoundPlain = 0,
 		NSRoundDown = 1,
-		NSRoundBanerks = 3,
+		NSRoundBankers = 3,
 		NSRoundUp = 2,
 	}
 	public enum NSSaveOptions : int {
