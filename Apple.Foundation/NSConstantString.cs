@@ -104,7 +104,7 @@ namespace Apple.Foundation
 		{
 			get
 			{
-				return (object) NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "copy", typeof(nint)));
+				return NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "copy", typeof(nint)));
 			}
 		}
 		public uint cStringLength
@@ -153,92 +153,65 @@ namespace Apple.Foundation
 		{
 			get
 			{
-				return (object) NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "autorelease", typeof(nint)));
+				return NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "autorelease", typeof(nint)));
 			}
 		}
-		
-		// Methods: characterAtIndex_(uint characterAtIndex_)
 		
 		public ushort characterAtIndex(uint p0)
 		{
 			return (ushort) ObjCMessaging.objc_msgSend (this.Raw, "characterAtIndex:", typeof(ushort), typeof(uint), p0);
 		}
 	
-		// Methods: _fastCStringContents_(char _fastCStringContents_)
-		
 		public string _fastCStringContents(char p0)
 		{
 			return (string) NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "_fastCStringContents:", typeof(nint), typeof(byte), p0));
 		}
 	
-		// Methods: initWithCharactersNoCopy_length_(nint initWithCharactersNoCopy_length_, uint initWithCharactersNoCopy_length_)
-		
 		public object initWithCharactersNoCopy_length(nint p0, uint p1)
 		{
-			return (object) NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "initWithCharactersNoCopy:length:", typeof(nint), typeof(nint), p0, typeof(uint), p1));
+			return NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "initWithCharactersNoCopy:length:", typeof(nint), typeof(nint), p0, typeof(uint), p1));
 		}
 	
-		// Methods: canBeConvertedToEncoding_(uint canBeConvertedToEncoding_)
-		
 		public char canBeConvertedToEncoding(uint p0)
 		{
 			return (char) ObjCMessaging.objc_msgSend (this.Raw, "canBeConvertedToEncoding:", typeof(byte), typeof(uint), p0);
 		}
 	
-		// Methods: isEqualToString_(object isEqualToString_)
-		
 		public char isEqualToString(object p0)
 		{
 			return (char) ObjCMessaging.objc_msgSend (this.Raw, "isEqualToString:", typeof(byte), typeof(nint), NSObject.Net2NS(p0));
 		}
 	
-		// Methods: getCharacters_range_(nint getCharacters_range_, NSRange getCharacters_range_)
-		
 		public void getCharacters_range(nint p0, NSRange p1)
 		{
 			ObjCMessaging.objc_msgSend (this.Raw, "getCharacters:range:", typeof(void), typeof(nint), p0, p1.GetType(), p1);
-			return;
 		}
 	
-		// Methods: copyWithZone_(nint copyWithZone_)
-		
 		public object copyWithZone(nint p0)
 		{
-			return (object) NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "copyWithZone:", typeof(nint), typeof(nint), p0));
+			return NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "copyWithZone:", typeof(nint), typeof(nint), p0));
 		}
 	
-		// Methods: compare_options_range_(object compare_options_range_, uint compare_options_range_, NSRange compare_options_range_)
-		
 		public int compare_options_range(object p0, uint p1, NSRange p2)
 		{
 			return (int) ObjCMessaging.objc_msgSend (this.Raw, "compare:options:range:", typeof(int), typeof(nint), NSObject.Net2NS(p0), typeof(uint), p1, p2.GetType(), p2);
 		}
 	
-		// Methods: release()
-		
 		public void release()
 		{
 			ObjCMessaging.objc_msgSend (this.Raw, "release", typeof(void));
-			return;
 		}
 	
-		// Methods: retain()
-		
 		public object retain()
 		{
-			return (object) NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "retain", typeof(nint)));
+			return NSObject.NS2Net((nint) ObjCMessaging.objc_msgSend (this.Raw, "retain", typeof(nint)));
 		}
 	
-		// Methods: dealloc()
-		
 		public void dealloc()
 		{
 			ObjCMessaging.objc_msgSend (this.Raw, "dealloc", typeof(void));
-			return;
 		}
 	
-		// Methods: isEqual_(object isEqual_)
-		
 		public char isEqual(object p0)
 		{
 			return (char) ObjCMessaging.objc_msgSend (this.Raw, "isEqual:", typeof(byte), typeof(nint), NSObject.Net2NS(p0));
