@@ -28,15 +28,13 @@ namespace Apple.Foundation
 		public uint retainCount {
 			get
 			{
-				NSAutoreleasePool __selfObject = this;
-				return (uint)ObjCMessaging.objc_msgSend(__selfObject.Raw, "retainCount", typeof(uint));
+				return (uint)ObjCMessaging.objc_msgSend(Raw, "retainCount", typeof(uint));
 			}
 		}
 		public object autorelease {
 			get
 			{
-				NSAutoreleasePool __selfObject = this;
-				return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(__selfObject.Raw, "autorelease", typeof(nint)));
+				return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "autorelease", typeof(nint)));
 			}
 		}
 		public static uint PoolCountHighWaterResolution {
@@ -85,33 +83,27 @@ namespace Apple.Foundation
 		}
 		public void dealloc ()
 		{
-			NSAutoreleasePool __selfObject = this;
-			ObjCMessaging.objc_msgSend(__selfObject.Raw, "dealloc", typeof(void));
+			ObjCMessaging.objc_msgSend(Raw, "dealloc", typeof(void));
 		}
 		public object init ()
 		{
-			NSAutoreleasePool __selfObject = this;
-			return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(__selfObject.Raw, "init", typeof(nint)));
+			return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "init", typeof(nint)));
 		}
 		public object initWithCapacity (uint p0)
 		{
-			NSAutoreleasePool __selfObject = this;
-			return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(__selfObject.Raw, "initWithCapacity:", typeof(nint), typeof(uint), (object)p0));
+			return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "initWithCapacity:", typeof(nint), typeof(uint), p0));
 		}
 		public void release ()
 		{
-			NSAutoreleasePool __selfObject = this;
-			ObjCMessaging.objc_msgSend(__selfObject.Raw, "release", typeof(void));
+			ObjCMessaging.objc_msgSend(Raw, "release", typeof(void));
 		}
 		public void addObject (object anObject)
 		{
-			NSAutoreleasePool __selfObject = this;
-			ObjCMessaging.objc_msgSend(__selfObject.Raw, "addObject:", typeof(void), typeof(nint), (object)NSObject.Net2NS(anObject));
+			ObjCMessaging.objc_msgSend(Raw, "addObject:", typeof(void), typeof(nint), NSObject.Net2NS(anObject));
 		}
 		public object retain ()
 		{
-			NSAutoreleasePool __selfObject = this;
-			return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(__selfObject.Raw, "retain", typeof(nint)));
+			return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "retain", typeof(nint)));
 		}
 		public static void ReleaseAllPools ()
 		{
@@ -119,19 +111,19 @@ namespace Apple.Foundation
 		}
 		public static void AddObject (object anObject)
 		{
-			ObjCMessaging.objc_msgSend(NSAutoreleasePool_classPtr, "addObject:", typeof(void), typeof(nint), (object)NSObject.Net2NS(anObject));
+			ObjCMessaging.objc_msgSend(NSAutoreleasePool_classPtr, "addObject:", typeof(void), typeof(nint), NSObject.Net2NS(anObject));
 		}
 		public static object AllocWithZone (nint p0)
 		{
-			return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(NSAutoreleasePool_classPtr, "allocWithZone:", typeof(nint), typeof(nint), (object)p0));
+			return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(NSAutoreleasePool_classPtr, "allocWithZone:", typeof(nint), typeof(nint), p0));
 		}
 		public static void EnableRelease (bool enable)
 		{
-			ObjCMessaging.objc_msgSend(NSAutoreleasePool_classPtr, "enableRelease:", typeof(void), typeof(bool), (object)enable);
+			ObjCMessaging.objc_msgSend(NSAutoreleasePool_classPtr, "enableRelease:", typeof(void), typeof(bool), enable);
 		}
 		public static void EnableFreedObjectCheck (bool enable)
 		{
-			ObjCMessaging.objc_msgSend(NSAutoreleasePool_classPtr, "enableFreedObjectCheck:", typeof(void), typeof(bool), (object)enable);
+			ObjCMessaging.objc_msgSend(NSAutoreleasePool_classPtr, "enableFreedObjectCheck:", typeof(void), typeof(bool), enable);
 		}
 		public static void ResetTotalAutoreleasedObjects ()
 		{

@@ -25,18 +25,15 @@ namespace Apple.Foundation {
 
 		#region Instance Properties and Methods
 		public void dealloc () {
-            var __m2 = this;
-			ObjCMessaging.objc_msgSend(__m2.Raw, "dealloc", typeof(void));
+			ObjCMessaging.objc_msgSend(Raw, "dealloc", typeof(void));
 		}
 
 		public void encodeWithCoder (Object p0) {
-            var __m3 = this;
-			ObjCMessaging.objc_msgSend(__m3.Raw, "encodeWithCoder:", typeof(void), typeof(nint), NSObject.Net2NS(p0));
+			ObjCMessaging.objc_msgSend(Raw, "encodeWithCoder:", typeof(void), typeof(nint), NSObject.Net2NS(p0));
 		}
 
 		public Object initWithCoder (Object p0) {
-            var __m4 = this;
-			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m4.Raw, "initWithCoder:", typeof(nint), typeof(nint), NSObject.Net2NS(p0)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithCoder:", typeof(nint), typeof(nint), NSObject.Net2NS(p0)));
 		}
 		#endregion
     }

@@ -56,47 +56,40 @@ namespace Apple.Foundation {
 		#region Instance Properties and Methods
 		public NSArray addresses {
 			get {
-                var __m2 = this;
-				return (NSArray)NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m2.Raw, "addresses", typeof(nint)));
+				return (NSArray)NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "addresses", typeof(nint)));
 			}
 		}
 
 		public NSArray names {
 			get {
-                var __m3 = this;
-				return (NSArray)NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m3.Raw, "names", typeof(nint)));
+				return (NSArray)NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "names", typeof(nint)));
 			}
 		}
 
 		public Object description {
 			get {
-                var __m4 = this;
-				return NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m4.Raw, "description", typeof(nint)));
+				return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "description", typeof(nint)));
 			}
 		}
 
 		public String name {
 			get {
-                var __m5 = this;
-				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m5.Raw, "name", typeof(nint)));
+				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "name", typeof(nint)));
 			}
 		}
 
 		public String address {
 			get {
-                var __m6 = this;
-				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m6.Raw, "address", typeof(nint)));
+				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "address", typeof(nint)));
 			}
 		}
 
 		public void dealloc () {
-            var __m7 = this;
-			ObjCMessaging.objc_msgSend(__m7.Raw, "dealloc", typeof(void));
+			ObjCMessaging.objc_msgSend(Raw, "dealloc", typeof(void));
 		}
 
 		public Boolean isEqualToHost (NSHost aHost) {
-            var __m8 = this;
-			return (Boolean)ObjCMessaging.objc_msgSend(__m8.Raw, "isEqualToHost:", typeof(Boolean), typeof(nint), NSObject.Net2NS(aHost));
+			return (Boolean)ObjCMessaging.objc_msgSend(Raw, "isEqualToHost:", typeof(Boolean), typeof(nint), NSObject.Net2NS(aHost));
 		}
 		#endregion
     }

@@ -21,7 +21,7 @@ namespace Apple.Foundation {
 		}
 
 		public static Object IndexSetWithIndexesInRange (NSRange range) {
-			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(NSIndexSet_classPtr, "indexSetWithIndexesInRange:", typeof(nint), ((object)range).GetType(), range));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(NSIndexSet_classPtr, "indexSetWithIndexesInRange:", typeof(nint), range.GetType(), range));
 		}
 
 		public static Object IndexSetWithIndex (UInt32 value) {
@@ -211,7 +211,7 @@ namespace Apple.Foundation {
 
 		public Boolean intersectsIndexesInRange (NSRange range) {
             var __m30 = this;
-			return (Boolean)ObjCMessaging.objc_msgSend(__m30.Raw, "intersectsIndexesInRange:", typeof(Boolean), ((object)range).GetType(), range);
+			return (Boolean)ObjCMessaging.objc_msgSend(__m30.Raw, "intersectsIndexesInRange:", typeof(Boolean), range.GetType(), range);
 		}
 
 		public Object initWithCoder (NSCoder aDecoder) {
@@ -231,7 +231,7 @@ namespace Apple.Foundation {
 
 		public Boolean containsIndexesInRange (NSRange range) {
             var __m34 = this;
-			return (Boolean)ObjCMessaging.objc_msgSend(__m34.Raw, "containsIndexesInRange:", typeof(Boolean), ((object)range).GetType(), range);
+			return (Boolean)ObjCMessaging.objc_msgSend(__m34.Raw, "containsIndexesInRange:", typeof(Boolean), range.GetType(), range);
 		}
 
 		public Object mutableCopyWithZone (nint p0) {
@@ -241,7 +241,7 @@ namespace Apple.Foundation {
 
 		public Object initWithIndexesInRange (NSRange range) {
             var __m36 = this;
-			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m36.Raw, "initWithIndexesInRange:", typeof(nint), ((object)range).GetType(), range));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m36.Raw, "initWithIndexesInRange:", typeof(nint), range.GetType(), range));
 		}
 
 		public Char isEqual (Object p0) {

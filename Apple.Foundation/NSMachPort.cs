@@ -35,24 +35,21 @@ namespace Apple.Foundation {
 		public int machPort {
 			get {
 			
-				var r = ((int)(ObjCMessaging.objc_msgSend (Raw, "machPort", typeof(int))));
-				return r;
+				return (int)ObjCMessaging.objc_msgSend (Raw, "machPort", typeof(int));
 				
 			}
 		}
 		public uint retainCount {
 			get {
 			
-				var r = ((uint)(ObjCMessaging.objc_msgSend (Raw, "retainCount", typeof(uint))));
-				return r;
+				return (uint)ObjCMessaging.objc_msgSend (Raw, "retainCount", typeof(uint));
 				
 			}
 		}
 		public object delegate_ {
 					get {
 	
-var r = (ObjCMessaging.objc_msgSend (Raw, "delegate", typeof(IntPtr)));
-var realR = NS2Net(r);return realR;
+				return NS2Net(ObjCMessaging.objc_msgSend (Raw, "delegate", typeof(IntPtr)));
  }
 						set {
 		
@@ -64,32 +61,28 @@ var realR = NS2Net(r);return realR;
 		public uint hash {
 			get {
 			
-				var r = ((uint)(ObjCMessaging.objc_msgSend (Raw, "hash", typeof(uint))));
-				return r;
+				return (uint)ObjCMessaging.objc_msgSend (Raw, "hash", typeof(uint));
 				
 			}
 		}
 		public char isValid {
 			get {
 			
-				var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "isValid", typeof(byte))));
-				return r;
+				return (char)ObjCMessaging.objc_msgSend (Raw, "isValid", typeof(byte));
 				
 			}
 		}
 		public uint _cfTypeID {
 			get {
 			
-				var r = ((uint)(ObjCMessaging.objc_msgSend (Raw, "_cfTypeID", typeof(uint))));
-				return r;
+				return (uint)ObjCMessaging.objc_msgSend (Raw, "_cfTypeID", typeof(uint));
 				
 			}
 		}
 		public static object Port {
 			get {
 			
-				var r = (ObjCMessaging.objc_msgSend (NSMachPort_classPtr, "port", typeof(IntPtr)));
-				var realR = NS2Net(r);return realR;
+				return NS2Net(ObjCMessaging.objc_msgSend (NSMachPort_classPtr, "port", typeof(IntPtr)));
 				
 			}
 		}
@@ -101,8 +94,7 @@ var realR = NS2Net(r);return realR;
 		public char isMemberOfClass (Class p0)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "isMemberOfClass:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "isMemberOfClass:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)});
 			
 		}
 		public void invalidate ()
@@ -118,22 +110,19 @@ var realR = NS2Net(r);return realR;
 		public object init ()
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "init", typeof(IntPtr)));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "init", typeof(IntPtr)));
 			
 		}
 		public char sendBeforeDate_components_from_reserved (object p0, object p1, object p2, uint p3)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:components:from:reserved:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(IntPtr), Net2NS(p1), typeof(IntPtr), Net2NS(p2), typeof(uint), p3})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:components:from:reserved:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(IntPtr), Net2NS(p1), typeof(IntPtr), Net2NS(p2), typeof(uint), p3});
 			
 		}
 		public char sendBeforeDate_msgid_components_from_reserved (object p0, uint p1, object p2, object p3, uint p4)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:msgid:components:from:reserved:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(uint), p1, typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(uint), p4})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:msgid:components:from:reserved:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(uint), p1, typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(uint), p4});
 			
 		}
 		public void scheduleInRunLoop_forMode (NSRunLoop runLoop, string mode)
@@ -144,8 +133,7 @@ var realR = NS2Net(r);return realR;
 		public char sendBeforeTime_streamData_components_from_msgid (double p0, IntPtr p1, object p2, object p3, uint p4)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "sendBeforeTime:streamData:components:from:msgid:", typeof(byte), new object[] { typeof(double), p0, typeof(IntPtr), p1, typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(uint), p4})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "sendBeforeTime:streamData:components:from:msgid:", typeof(byte), new object[] { typeof(double), p0, typeof(IntPtr), p1, typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(uint), p4});
 			
 		}
 		public void handlePortMessage (object p0)
@@ -156,8 +144,7 @@ var realR = NS2Net(r);return realR;
 		public char isKindOfClass (Class p0)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "isKindOfClass:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "isKindOfClass:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)});
 			
 		}
 		public void release ()
@@ -168,8 +155,7 @@ var realR = NS2Net(r);return realR;
 		public object initWithMachPort (int machPort)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "initWithMachPort:", typeof(IntPtr), new object[] { typeof(int), machPort}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "initWithMachPort:", typeof(IntPtr), new object[] { typeof(int), machPort}));
 			
 		}
 		public void dealloc ()
@@ -180,15 +166,13 @@ var realR = NS2Net(r);return realR;
 		public object retain ()
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "retain", typeof(IntPtr)));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "retain", typeof(IntPtr)));
 			
 		}
 		public char isEqual (object p0)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "isEqual:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "isEqual:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)});
 			
 		}
 		public static void ParseMachMessage_localPort_remotePort_msgid_components (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4)
@@ -203,15 +187,13 @@ var realR = NS2Net(r);return realR;
 		public static NSPort PortWithMachPort (int machPort)
 		{
 			
-			var r = ((NSPort)(NS2Net(ObjCMessaging.objc_msgSend (NSMachPort_classPtr, "portWithMachPort:", typeof(IntPtr), new object[] { typeof(int), machPort}))));
-			return r;
+			return (NSPort)NS2Net(ObjCMessaging.objc_msgSend (NSMachPort_classPtr, "portWithMachPort:", typeof(IntPtr), new object[] { typeof(int), machPort}));
 			
 		}
 		public static char SendBeforeTime_streamData_components_to_from_msgid_reserved (double p0, object p1, object p2, object p3, object p4, uint p5, uint p6)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (NSMachPort_classPtr, "sendBeforeTime:streamData:components:to:from:msgid:reserved:", typeof(byte), new object[] { typeof(double), p0, typeof(IntPtr), Net2NS(p1), typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(IntPtr), Net2NS(p4), typeof(uint), p5, typeof(uint), p6})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (NSMachPort_classPtr, "sendBeforeTime:streamData:components:to:from:msgid:reserved:", typeof(byte), new object[] { typeof(double), p0, typeof(IntPtr), Net2NS(p1), typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(IntPtr), Net2NS(p4), typeof(uint), p5, typeof(uint), p6});
 			
 		}
 		public static void ResetAllPorts ()

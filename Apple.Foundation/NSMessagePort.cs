@@ -40,16 +40,14 @@ namespace Apple.Foundation {
 		public uint retainCount {
 			get {
 			
-				var r = ((uint)(ObjCMessaging.objc_msgSend (Raw, "retainCount", typeof(uint))));
-				return r;
+				return (uint)ObjCMessaging.objc_msgSend (Raw, "retainCount", typeof(uint));
 				
 			}
 		}
 		public object name {
 					get {
 	
-var r = (ObjCMessaging.objc_msgSend (Raw, "name", typeof(IntPtr)));
-var realR = NS2Net(r);return realR;
+return NS2Net(ObjCMessaging.objc_msgSend (Raw, "name", typeof(IntPtr)));
  }
 						set {
 		
@@ -61,8 +59,7 @@ var realR = NS2Net(r);return realR;
 		public object delegate_ {
 					get {
 	
-var r = (ObjCMessaging.objc_msgSend (Raw, "delegate", typeof(IntPtr)));
-var realR = NS2Net(r);return realR;
+return NS2Net(ObjCMessaging.objc_msgSend (Raw, "delegate", typeof(IntPtr)));
  }
 						set {
 		
@@ -74,30 +71,26 @@ var realR = NS2Net(r);return realR;
 		public char isValid {
 			get {
 			
-				var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "isValid", typeof(byte))));
-				return r;
+				return (char)ObjCMessaging.objc_msgSend (Raw, "isValid", typeof(byte));
 				
 			}
 		}
 		public char sendBeforeDate_msgid_components_from_reserved (object p0, uint p1, object p2, object p3, uint p4)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:msgid:components:from:reserved:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(uint), p1, typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(uint), p4})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:msgid:components:from:reserved:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(uint), p1, typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(uint), p4});
 			
 		}
 		public object initWithName (object p0)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "initWithName:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0)}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "initWithName:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0)}));
 			
 		}
 		public object init ()
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "init", typeof(IntPtr)));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "init", typeof(IntPtr)));
 			
 		}
 		public void removeFromRunLoop_forMode (object p0, object p1)
@@ -108,15 +101,13 @@ var realR = NS2Net(r);return realR;
 		public char sendBeforeDate_components_from_reserved (object p0, object p1, object p2, uint p3)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:components:from:reserved:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(IntPtr), Net2NS(p1), typeof(IntPtr), Net2NS(p2), typeof(uint), p3})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:components:from:reserved:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(IntPtr), Net2NS(p1), typeof(IntPtr), Net2NS(p2), typeof(uint), p3});
 			
 		}
 		public object initWithRemoteName (object p0)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "initWithRemoteName:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0)}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "initWithRemoteName:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0)}));
 			
 		}
 		public void scheduleInRunLoop_forMode (object p0, object p1)
@@ -127,8 +118,7 @@ var realR = NS2Net(r);return realR;
 		public char sendBeforeTime_streamData_components_from_msgid (double p0, IntPtr p1, object p2, object p3, uint p4)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "sendBeforeTime:streamData:components:from:msgid:", typeof(byte), new object[] { typeof(double), p0, typeof(IntPtr), p1, typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(uint), p4})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "sendBeforeTime:streamData:components:from:msgid:", typeof(byte), new object[] { typeof(double), p0, typeof(IntPtr), p1, typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(uint), p4});
 			
 		}
 		public void release ()
@@ -139,8 +129,7 @@ var realR = NS2Net(r);return realR;
 		public object retain ()
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "retain", typeof(IntPtr)));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "retain", typeof(IntPtr)));
 			
 		}
 		public void dealloc ()
@@ -160,8 +149,7 @@ var realR = NS2Net(r);return realR;
 		public static char SendBeforeTime_streamData_components_to_from_msgid_reserved (double p0, object p1, object p2, object p3, object p4, uint p5, uint p6)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (NSMessagePort_classPtr, "sendBeforeTime:streamData:components:to:from:msgid:reserved:", typeof(byte), new object[] { typeof(double), p0, typeof(IntPtr), Net2NS(p1), typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(IntPtr), Net2NS(p4), typeof(uint), p5, typeof(uint), p6})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (NSMessagePort_classPtr, "sendBeforeTime:streamData:components:to:from:msgid:reserved:", typeof(byte), new object[] { typeof(double), p0, typeof(IntPtr), Net2NS(p1), typeof(IntPtr), Net2NS(p2), typeof(IntPtr), Net2NS(p3), typeof(IntPtr), Net2NS(p4), typeof(uint), p5, typeof(uint), p6});
 			
 		}
 	}

@@ -25,37 +25,32 @@ namespace Apple.Foundation {
 		public static object SharedInstance {
 			get {
 			
-				var r = (ObjCMessaging.objc_msgSend (NSMessagePortNameServer_classPtr, "sharedInstance", typeof(IntPtr)));
-				var realR = NS2Net(r);return realR;
+				return NS2Net(ObjCMessaging.objc_msgSend (NSMessagePortNameServer_classPtr, "sharedInstance", typeof(IntPtr)));
 				
 			}
 		}
 		public NSPort portForName (string name)
 		{
 			
-			var r = ((NSPort)(NS2Net(ObjCMessaging.objc_msgSend (Raw, "portForName:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(name)}))));
-			return r;
+			return (NSPort)NS2Net(ObjCMessaging.objc_msgSend (Raw, "portForName:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(name)}));
 			
 		}
 		public char removePortForName (object p0)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "removePortForName:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "removePortForName:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)});
 			
 		}
 		public NSPort portForName_host (string name, string host)
 		{
 			
-			var r = ((NSPort)(NS2Net(ObjCMessaging.objc_msgSend (Raw, "portForName:host:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(name), typeof(IntPtr), Net2NS(host)}))));
-			return r;
+			return (NSPort)NS2Net(ObjCMessaging.objc_msgSend (Raw, "portForName:host:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(name), typeof(IntPtr), Net2NS(host)}));
 			
 		}
 		public char registerPort_name (object p0, object p1)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "registerPort:name:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(IntPtr), Net2NS(p1)})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "registerPort:name:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0), typeof(IntPtr), Net2NS(p1)});
 			
 		}
 	}

@@ -40,23 +40,20 @@ namespace Apple.Foundation {
 		public object _simpleDescription {
 			get {
 			
-				var r = (ObjCMessaging.objc_msgSend (Raw, "_simpleDescription", typeof(IntPtr)));
-				var realR = NS2Net(r);return realR;
+				return NS2Net(ObjCMessaging.objc_msgSend (Raw, "_simpleDescription", typeof(IntPtr)));
 				
 			}
 		}
 		public char _putKeyFormAndDataInRecord (object p0)
 		{
 			
-			var r = ((char)(ObjCMessaging.objc_msgSend (Raw, "_putKeyFormAndDataInRecord:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)})));
-			return r;
+			return (char)ObjCMessaging.objc_msgSend (Raw, "_putKeyFormAndDataInRecord:", typeof(byte), new object[] { typeof(IntPtr), Net2NS(p0)});
 			
 		}
 		public IntPtr _internalIndicesOfObjectsByEvaluatingWithContainer_count (object p0, IntPtr p1)
 		{
 			
-			var r = ((IntPtr)(ObjCMessaging.objc_msgSend (Raw, "_internalIndicesOfObjectsByEvaluatingWithContainer:count:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0), typeof(IntPtr), p1})));
-			return r;
+			return (IntPtr)ObjCMessaging.objc_msgSend (Raw, "_internalIndicesOfObjectsByEvaluatingWithContainer:count:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0), typeof(IntPtr), p1});
 			
 		}
 	}

@@ -3,7 +3,6 @@ namespace Apple.Foundation {
 	using System.Runtime.CompilerServices;
 	using Apple;
 	using Apple.Tools;
-	using Object = Apple.Foundation.NSObject;
 	
 	public class NSNameSpecifier : NSScriptObjectSpecifier
 	{
@@ -69,13 +68,11 @@ namespace Apple.Foundation {
 		{
 			get
 			{
-				var this_ = this;
-				return (string) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "name", typeof(nint)));
+				return (string) NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "name", typeof(nint)));
 			}
 			set
 			{
-				var this_ = this;
-				ObjCMessaging.objc_msgSend(this_.Raw, "setName:", typeof(void), typeof(nint), Object.Net2NS(value));
+				ObjCMessaging.objc_msgSend(Raw, "setName:", typeof(void), typeof(nint), NSObject.Net2NS(value));
 			}
 		}
 		
@@ -83,63 +80,53 @@ namespace Apple.Foundation {
 		{
 			get
 			{
-				var this_ = this;
-				return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "_simpleDescription", typeof(nint)));
+				return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "_simpleDescription", typeof(nint)));
 			}
 		}
 		
 		public char _putKeyFormAndDataInRecord(object p0)
 		{
-			var this_ = this;
-			return (char) ObjCMessaging.objc_msgSend(this_.Raw, "_putKeyFormAndDataInRecord:", typeof(byte), typeof(nint), Object.Net2NS(p0));
+			return (char) ObjCMessaging.objc_msgSend(Raw, "_putKeyFormAndDataInRecord:", typeof(byte), typeof(nint), NSObject.Net2NS(p0));
 		}
 		
 		public new void dealloc()
 		{
-			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "dealloc", typeof(void));
+			ObjCMessaging.objc_msgSend(Raw, "dealloc", typeof(void));
 		}
 		
 		public new object initWithCoder(object p0)
 		{
-			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithCoder:", typeof(nint), typeof(nint)        , Object.Net2NS(p0)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithCoder:", typeof(nint), typeof(nint)        , NSObject.Net2NS(p0)));
 		}
 		
 		public object _initFromRecord_inCommandConstructionContext(object p0, object p1)
 		{
-			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "_initFromRecord:inCommandConstructionContext:", typeof(nint), typeof(nint)                                            , Object.Net2NS(p0), typeof(nint), Object.Net2NS(p1)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "_initFromRecord:inCommandConstructionContext:", typeof(nint), typeof(nint)                                            , NSObject.Net2NS(p0), typeof(nint), NSObject.Net2NS(p1)));
 		}
 		
 		public object initWithContainerClassDescription_containerSpecifier_key_name(NSScriptClassDescription classDesc, NSScriptObjectSpecifier container, string property, string name)
 		{
-			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithContainerClassDescription:containerSpecifier:key:name:", typeof(nint), typeof(nint)                                                                                     , Object.Net2NS(classDesc), typeof(nint), Object.Net2NS(container), typeof(nint), Object.Net2NS(property), typeof(nint), Object.Net2NS(name)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithContainerClassDescription:containerSpecifier:key:name:", typeof(nint), typeof(nint)                                                                                     , NSObject.Net2NS(classDesc), typeof(nint), NSObject.Net2NS(container), typeof(nint), NSObject.Net2NS(property), typeof(nint), NSObject.Net2NS(name)));
 		}
 		
 		public object objectsByEvaluatingWithContainers(object p0)
 		{
-			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "objectsByEvaluatingWithContainers:", typeof(nint), typeof(nint)                 , Object.Net2NS(p0)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "objectsByEvaluatingWithContainers:", typeof(nint), typeof(nint)                 , NSObject.Net2NS(p0)));
 		}
 		
 		public object initWithContainerClassDescription_containerSpecifier_key(object p0, object p1, object p2)
 		{
-			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithContainerClassDescription:containerSpecifier:key:", typeof(nint), typeof(nint)                                                                  , Object.Net2NS(p0), typeof(nint), Object.Net2NS(p1), typeof(nint), Object.Net2NS(p2)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithContainerClassDescription:containerSpecifier:key:", typeof(nint), typeof(nint)                                                                  , NSObject.Net2NS(p0), typeof(nint), NSObject.Net2NS(p1), typeof(nint), NSObject.Net2NS(p2)));
 		}
 		
 		public nint _internalIndicesOfObjectsByEvaluatingWithContainer_count(object p0, nint p1)
 		{
-			var this_ = this;
-			return (nint) ObjCMessaging.objc_msgSend(this_.Raw, "_internalIndicesOfObjectsByEvaluatingWithContainer:count:", typeof(nint), typeof(nint)                                                                    , Object.Net2NS(p0), typeof(nint), p1);
+			return (nint) ObjCMessaging.objc_msgSend(Raw, "_internalIndicesOfObjectsByEvaluatingWithContainer:count:", typeof(nint), typeof(nint)                                                                    , NSObject.Net2NS(p0), typeof(nint), p1);
 		}
 		
 		public new void encodeWithCoder(object p0)
 		{
-			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "encodeWithCoder:", typeof(void), typeof(nint), Object.Net2NS(p0));
+			ObjCMessaging.objc_msgSend(Raw, "encodeWithCoder:", typeof(void), typeof(nint), NSObject.Net2NS(p0));
 		}
 	}
 }

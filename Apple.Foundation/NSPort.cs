@@ -35,41 +35,35 @@ namespace Apple.Foundation {
 		public int machPort {
 			get {
 			
-				var r = ((int)(ObjCMessaging.objc_msgSend (Raw, "machPort", typeof(int))));
-
-				return r;
+				return (int)ObjCMessaging.objc_msgSend (Raw, "machPort", typeof(int));
 				
 			}
 		}
 		public Class classForCoder {
 			get {
 			
-				var r = ((Class)(NS2Net(ObjCMessaging.objc_msgSend (Raw, "classForCoder", typeof(IntPtr)))));
-				return r;
+				return (Class)NS2Net(ObjCMessaging.objc_msgSend (Raw, "classForCoder", typeof(IntPtr)));
 				
 			}
 		}
 		public uint reservedSpaceLength {
 			get {
 			
-				var r = ((uint)(ObjCMessaging.objc_msgSend (Raw, "reservedSpaceLength", typeof(uint))));
-				return r;
+				return (uint)ObjCMessaging.objc_msgSend (Raw, "reservedSpaceLength", typeof(uint));
 				
 			}
 		}
 		public bool isValid {
 			get {
 			
-				var r = ((bool)(ObjCMessaging.objc_msgSend (Raw, "isValid", typeof(bool))));
-				return r;
+				return (bool)ObjCMessaging.objc_msgSend (Raw, "isValid", typeof(bool));
 				
 			}
 		}
 		public object delegate_ {
 					get {
 	
-var r = (ObjCMessaging.objc_msgSend (Raw, "delegate", typeof(IntPtr)));
-var realR = NS2Net(r);return realR;
+return NS2Net(ObjCMessaging.objc_msgSend (Raw, "delegate", typeof(IntPtr)));
  }
 						set {
 		
@@ -81,16 +75,14 @@ var realR = NS2Net(r);return realR;
 		public Class classForPortCoder {
 			get {
 			
-				var r = ((Class)(NS2Net(ObjCMessaging.objc_msgSend (Raw, "classForPortCoder", typeof(IntPtr)))));
-				return r;
+				return (Class)NS2Net(ObjCMessaging.objc_msgSend (Raw, "classForPortCoder", typeof(IntPtr)));
 				
 			}
 		}
 		public static NSPort Port {
 			get {
 			
-				var r = ((NSPort)(NS2Net(ObjCMessaging.objc_msgSend (NSPort_classPtr, "port", typeof(IntPtr)))));
-				return r;
+				return (NSPort)NS2Net(ObjCMessaging.objc_msgSend (NSPort_classPtr, "port", typeof(IntPtr)));
 				
 			}
 		}
@@ -112,23 +104,20 @@ var realR = NS2Net(r);return realR;
 		public object replacementObjectForPortCoder (object p0)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "replacementObjectForPortCoder:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0)}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "replacementObjectForPortCoder:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0)}));
 			
 		}
 		public bool sendBeforeDate_components_from_reserved (NSDate limitDate, NSMutableArray components, NSPort receivePort, uint
 headerSpaceReserved)
 		{
 			
-			var r = ((bool)(ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:components:from:reserved:", typeof(bool), new object[] { typeof(IntPtr), (object)Net2NS(limitDate), typeof(IntPtr), (object)Net2NS(components), typeof(IntPtr), (object)Net2NS(receivePort), typeof(uint), (object)headerSpaceReserved})));
-			return r;
+			return (bool)ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:components:from:reserved:", typeof(bool), new object[] { typeof(IntPtr), Net2NS(limitDate), typeof(IntPtr), Net2NS(components), typeof(IntPtr), Net2NS(receivePort), typeof(uint), headerSpaceReserved});
 			
 		}
 		public object initWithCoder (NSCoder aDecoder)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "initWithCoder:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(aDecoder)}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "initWithCoder:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(aDecoder)}));
 			
 		}
 		public void scheduleInRunLoop_forMode (NSRunLoop runLoop, string mode)
@@ -144,22 +133,19 @@ headerSpaceReserved)
 		public object copyWithZone (IntPtr p0)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "copyWithZone:", typeof(IntPtr), new object[] { typeof(IntPtr), p0}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "copyWithZone:", typeof(IntPtr), new object[] { typeof(IntPtr), p0}));
 			
 		}
 		public object initWithMachPort (int p0)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "initWithMachPort:", typeof(IntPtr), new object[] { typeof(int), p0}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "initWithMachPort:", typeof(IntPtr), new object[] { typeof(int), p0}));
 			
 		}
 		public bool sendBeforeDate_msgid_components_from_reserved (NSDate limitDate, uint msgID, NSMutableArray components, NSPort receivePort, uint headerSpaceReserved)
 		{
 			
-			var r = ((bool)(ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:msgid:components:from:reserved:", typeof(bool), new object[] { typeof(IntPtr), (object)Net2NS(limitDate), typeof(uint), (object)msgID, typeof(IntPtr), (object)Net2NS(components), typeof(IntPtr), (object)Net2NS(receivePort), typeof(uint), (object)headerSpaceReserved})));
-			return r;
+			return (bool)ObjCMessaging.objc_msgSend (Raw, "sendBeforeDate:msgid:components:from:reserved:", typeof(bool), new object[] { typeof(IntPtr), Net2NS(limitDate), typeof(uint), msgID, typeof(IntPtr), Net2NS(components), typeof(IntPtr), Net2NS(receivePort), typeof(uint), headerSpaceReserved});
 			
 		}
 		public void encodeWithCoder (object p0)
@@ -170,22 +156,19 @@ headerSpaceReserved)
 		public object replacementObjectForCoder (object p0)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (Raw, "replacementObjectForCoder:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0)}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (Raw, "replacementObjectForCoder:", typeof(IntPtr), new object[] { typeof(IntPtr), Net2NS(p0)}));
 			
 		}
 		public static object AllocWithZone (IntPtr zone)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (NSPort_classPtr, "allocWithZone:", typeof(IntPtr), new object[] { typeof(IntPtr), zone}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (NSPort_classPtr, "allocWithZone:", typeof(IntPtr), new object[] { typeof(IntPtr), zone}));
 			
 		}
 		public static object PortWithMachPort (int p0)
 		{
 			
-			var r = (ObjCMessaging.objc_msgSend (NSPort_classPtr, "portWithMachPort:", typeof(IntPtr), new object[] { typeof(int), p0}));
-			var realR = NS2Net(r);return realR;
+			return NS2Net(ObjCMessaging.objc_msgSend (NSPort_classPtr, "portWithMachPort:", typeof(IntPtr), new object[] { typeof(int), p0}));
 			
 		}
 	}

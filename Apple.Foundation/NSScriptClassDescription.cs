@@ -31,10 +31,9 @@ namespace Apple.Foundation
 		public object toOneRelationshipKeys
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"toOneRelationshipKeys",
 						typeof (IntPtr)
 					)
@@ -44,9 +43,8 @@ namespace Apple.Foundation
 		public UInt32 appleEventCode
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return (UInt32)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"appleEventCode",
 					typeof (UInt32)
 				);
@@ -55,10 +53,9 @@ namespace Apple.Foundation
 		public object toManyRelationshipKeys
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"toManyRelationshipKeys",
 						typeof (IntPtr)
 					)
@@ -68,10 +65,9 @@ namespace Apple.Foundation
 		public object _toOneRelationshipTerminologyKeys
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"_toOneRelationshipTerminologyKeys",
 						typeof (IntPtr)
 					)
@@ -81,10 +77,9 @@ namespace Apple.Foundation
 		public object description
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"description",
 						typeof (IntPtr)
 					)
@@ -94,10 +89,9 @@ namespace Apple.Foundation
 		public object _classTerminologyDictionary
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"_classTerminologyDictionary",
 						typeof (IntPtr)
 					)
@@ -107,10 +101,9 @@ namespace Apple.Foundation
 		public NSScriptClassDescription superclassDescription
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return (NSScriptClassDescription)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"superclassDescription",
 						typeof (IntPtr)
 					)
@@ -120,10 +113,9 @@ namespace Apple.Foundation
 		public object attributeKeys
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"attributeKeys",
 						typeof (IntPtr)
 					)
@@ -133,10 +125,9 @@ namespace Apple.Foundation
 		public string className
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return (string)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"className",
 						typeof (IntPtr)
 					)
@@ -146,10 +137,9 @@ namespace Apple.Foundation
 		public object _terminologyRegistry
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"_terminologyRegistry",
 						typeof (IntPtr)
 					)
@@ -159,10 +149,9 @@ namespace Apple.Foundation
 		public string defaultSubcontainerAttributeKey
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return (string)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"defaultSubcontainerAttributeKey",
 						typeof (IntPtr)
 					)
@@ -172,10 +161,9 @@ namespace Apple.Foundation
 		public string suiteName
 		{
 			get {
-				NSScriptClassDescription _this = this;
 				return (string)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"suiteName",
 						typeof (IntPtr)
 					)
@@ -185,10 +173,9 @@ namespace Apple.Foundation
 
 		public object _attributeTerminologyDictionary (object p0)
 		{
-			NSScriptClassDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"_attributeTerminologyDictionary:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(p0)
@@ -197,9 +184,8 @@ namespace Apple.Foundation
 		}
 		public Int16 _readPluralNameForCode_fromDict_dataStream (UInt32 p0, object p1, object p2)
 		{
-			NSScriptClassDescription _this = this;
 			return (Int16)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_readPluralNameForCode:fromDict:dataStream:",
 				typeof(Int16),
 				typeof(UInt32), (UInt32)p0,
@@ -209,10 +195,9 @@ namespace Apple.Foundation
 		}
 		public string keyWithAppleEventCode (UInt32 code)
 		{
-			NSScriptClassDescription _this = this;
 			return (string)NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"keyWithAppleEventCode:",
 					typeof(IntPtr),
 					typeof(UInt32), (UInt32)code
@@ -221,10 +206,9 @@ namespace Apple.Foundation
 		}
 		public object init ()
 		{
-			NSScriptClassDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"init",
 					typeof(IntPtr)
 				)
@@ -232,10 +216,9 @@ namespace Apple.Foundation
 		}
 		public string typeForKey (string key)
 		{
-			NSScriptClassDescription _this = this;
 			return (string)NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"typeForKey:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(key)
@@ -244,10 +227,9 @@ namespace Apple.Foundation
 		}
 		public object _initWithClassDescription_synonymClassCode (object p0, UInt32 p1)
 		{
-			NSScriptClassDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"_initWithClassDescription:synonymClassCode:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(p0),
@@ -257,9 +239,8 @@ namespace Apple.Foundation
 		}
 		public Int16 _readClass (object p0)
 		{
-			NSScriptClassDescription _this = this;
 			return (Int16)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_readClass:",
 				typeof(Int16),
 				typeof(IntPtr), Net2NS(p0)
@@ -267,19 +248,17 @@ namespace Apple.Foundation
 		}
 		public void dealloc ()
 		{
-			NSScriptClassDescription _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"dealloc",
 				typeof(void)
 			);
 		}
 		public object _terminologyDictionaryForToOneRelationship (object p0)
 		{
-			NSScriptClassDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"_terminologyDictionaryForToOneRelationship:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(p0)
@@ -288,10 +267,9 @@ namespace Apple.Foundation
 		}
 		public object _propertyDictionaryForKey (object p0)
 		{
-			NSScriptClassDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"_propertyDictionaryForKey:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(p0)
@@ -300,10 +278,9 @@ namespace Apple.Foundation
 		}
 		public object inverseForRelationshipKey (object p0)
 		{
-			NSScriptClassDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"inverseForRelationshipKey:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(p0)
@@ -312,9 +289,8 @@ namespace Apple.Foundation
 		}
 		public Boolean matchesAppleEventCode (UInt32 code)
 		{
-			NSScriptClassDescription _this = this;
 			return (Boolean)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"matchesAppleEventCode:",
 				typeof(Boolean),
 				typeof(UInt32), code
@@ -322,9 +298,8 @@ namespace Apple.Foundation
 		}
 		public UInt32 appleEventCodeForKey (string key)
 		{
-			NSScriptClassDescription _this = this;
 			return (UInt32)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"appleEventCodeForKey:",
 				typeof(UInt32),
 				typeof(IntPtr), Net2NS(key)
@@ -332,9 +307,8 @@ namespace Apple.Foundation
 		}
 		public Int16 _appendPropertyForAttributeOrToOneRelationship_withTerminologyDictionary_toAETEData (object p0, object p1, object p2)
 		{
-			NSScriptClassDescription _this = this;
 			return (Int16)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_appendPropertyForAttributeOrToOneRelationship:withTerminologyDictionary:toAETEData:",
 				typeof(Int16),
 				typeof(IntPtr), Net2NS(p0),
@@ -344,10 +318,9 @@ namespace Apple.Foundation
 		}
 		public NSScriptClassDescription classDescriptionForKey (string key)
 		{
-			NSScriptClassDescription _this = this;
 			return (NSScriptClassDescription)NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"classDescriptionForKey:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(key)
@@ -356,10 +329,9 @@ namespace Apple.Foundation
 		}
 		public object _methodNameForCommand (object p0)
 		{
-			NSScriptClassDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"_methodNameForCommand:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(p0)
@@ -368,9 +340,8 @@ namespace Apple.Foundation
 		}
 		public void _forKey_getType_andSuite (object p0, IntPtr p1, IntPtr p2)
 		{
-			NSScriptClassDescription _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_forKey:getType:andSuite:",
 				typeof(void),
 				typeof(IntPtr), Net2NS(p0),
@@ -380,10 +351,9 @@ namespace Apple.Foundation
 		}
 		public object initWithSuiteName_className_dictionary (string suiteName, string className, NSDictionary dict)
 		{
-			NSScriptClassDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"initWithSuiteName:className:dictionary:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(suiteName),
@@ -394,9 +364,8 @@ namespace Apple.Foundation
 		}
 		public Boolean supportsCommand (NSScriptCommandDescription commandDef)
 		{
-			NSScriptClassDescription _this = this;
 			return (Boolean)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"supportsCommand:",
 				typeof(Boolean),
 				typeof(IntPtr), Net2NS(commandDef)
@@ -404,9 +373,8 @@ namespace Apple.Foundation
 		}
 		public void _appendElementClassesToAETEData (object p0)
 		{
-			NSScriptClassDescription _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_appendElementClassesToAETEData:",
 				typeof(void),
 				typeof(IntPtr), Net2NS(p0)
@@ -414,9 +382,8 @@ namespace Apple.Foundation
 		}
 		public Boolean isReadOnlyKey (string key)
 		{
-			NSScriptClassDescription _this = this;
 			return (Boolean)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"isReadOnlyKey:",
 				typeof(Boolean),
 				typeof(IntPtr), Net2NS(key)
@@ -424,9 +391,8 @@ namespace Apple.Foundation
 		}
 		public void _appendPropertiesToAETEData (object p0)
 		{
-			NSScriptClassDescription _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_appendPropertiesToAETEData:",
 				typeof(void),
 				typeof(IntPtr), Net2NS(p0)
@@ -434,9 +400,8 @@ namespace Apple.Foundation
 		}
 		public void _appendElementClassForRelationship_toAETEData (object p0, object p1)
 		{
-			NSScriptClassDescription _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_appendElementClassForRelationship:toAETEData:",
 				typeof(void),
 				typeof(IntPtr), Net2NS(p0),
@@ -445,10 +410,9 @@ namespace Apple.Foundation
 		}
 		public string selectorForCommand (NSScriptCommandDescription commandDef)
 		{
-			NSScriptClassDescription _this = this;
 			return NSString.FromSEL(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"selectorForCommand:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(commandDef)
@@ -457,10 +421,9 @@ namespace Apple.Foundation
 		}
 		public object classDescriptionForDestinationKey (object p0)
 		{
-			NSScriptClassDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"classDescriptionForDestinationKey:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(p0)
@@ -469,9 +432,8 @@ namespace Apple.Foundation
 		}
 		public Int16 _readSynonym_inSuite_dataStream (object p0, object p1, object p2)
 		{
-			NSScriptClassDescription _this = this;
 			return (Int16)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_readSynonym:inSuite:dataStream:",
 				typeof(Int16),
 				typeof(IntPtr), Net2NS(p0),
@@ -481,9 +443,8 @@ namespace Apple.Foundation
 		}
 		public Boolean isLocationRequiredToCreateForKey (string toManyRelationshipKey)
 		{
-			NSScriptClassDescription _this = this;
 			return (Boolean)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"isLocationRequiredToCreateForKey:",
 				typeof(Boolean),
 				typeof(IntPtr), Net2NS(toManyRelationshipKey)

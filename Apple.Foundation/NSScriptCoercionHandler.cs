@@ -38,19 +38,17 @@ namespace Apple.Foundation
 		}
 		public void dealloc ()
 		{
-			NSScriptCoercionHandler _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"dealloc",
 				typeof(void)
 			);
 		}
 		public object init ()
 		{
-			NSScriptCoercionHandler _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"init",
 					typeof(IntPtr)
 				)
@@ -58,9 +56,8 @@ namespace Apple.Foundation
 		}
 		public void registerCoercer_selector_toConvertFromClass_toClass (object coercer, string selector, Class fromClass, Class toClass)
 		{
-			NSScriptCoercionHandler _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"registerCoercer:selector:toConvertFromClass:toClass:",
 				typeof(void),
 				typeof(IntPtr), Net2NS(coercer),
@@ -71,9 +68,8 @@ namespace Apple.Foundation
 		}
 		public IntPtr _findCoercerFromClass_toClass (Class p0, Class p1)
 		{
-			NSScriptCoercionHandler _this = this;
 			return (IntPtr)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_findCoercerFromClass:toClass:",
 				typeof(IntPtr),
 				typeof(IntPtr), Net2NS(p0),
@@ -82,10 +78,9 @@ namespace Apple.Foundation
 		}
 		public object coerceValue_toClass (object value, Class toClass)
 		{
-			NSScriptCoercionHandler _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"coerceValue:toClass:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(value),

@@ -36,10 +36,9 @@ namespace Apple.Foundation
 		public NSScriptCommand createCommandInstance
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return (NSScriptCommand)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"createCommandInstance",
 						typeof (IntPtr)
 					)
@@ -49,9 +48,8 @@ namespace Apple.Foundation
 		public UInt32 appleEventClassCode
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return (UInt32)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"appleEventClassCode",
 					typeof (UInt32)
 				);
@@ -60,10 +58,9 @@ namespace Apple.Foundation
 		public string commandName
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return (string)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"commandName",
 						typeof (IntPtr)
 					)
@@ -73,10 +70,9 @@ namespace Apple.Foundation
 		public string suiteName
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return (string)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"suiteName",
 						typeof (IntPtr)
 					)
@@ -86,9 +82,8 @@ namespace Apple.Foundation
 		public UInt32 appleEventCode
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return (UInt32)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"appleEventCode",
 					typeof (UInt32)
 				);
@@ -97,10 +92,9 @@ namespace Apple.Foundation
 		public object _unnamedArgumentDescription
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"_unnamedArgumentDescription",
 						typeof (IntPtr)
 					)
@@ -110,10 +104,9 @@ namespace Apple.Foundation
 		public NSArray argumentNames
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return (NSArray)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"argumentNames",
 						typeof (IntPtr)
 					)
@@ -123,9 +116,8 @@ namespace Apple.Foundation
 		public UInt32 appleEventCodeForReturnType
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return (UInt32)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"appleEventCodeForReturnType",
 					typeof (UInt32)
 				);
@@ -134,10 +126,9 @@ namespace Apple.Foundation
 		public object _terminologyRegistry
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"_terminologyRegistry",
 						typeof (IntPtr)
 					)
@@ -147,10 +138,9 @@ namespace Apple.Foundation
 		public string returnType
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return (string)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"returnType",
 						typeof (IntPtr)
 					)
@@ -160,10 +150,9 @@ namespace Apple.Foundation
 		public string commandClassName
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return (string)NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"commandClassName",
 						typeof (IntPtr)
 					)
@@ -173,10 +162,9 @@ namespace Apple.Foundation
 		public object _commandTerminologyDictionary
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"_commandTerminologyDictionary",
 						typeof (IntPtr)
 					)
@@ -186,10 +174,9 @@ namespace Apple.Foundation
 		public object description
 		{
 			get {
-				NSScriptCommandDescription _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"description",
 						typeof (IntPtr)
 					)
@@ -198,9 +185,8 @@ namespace Apple.Foundation
 		}
 		public Boolean isOptionalArgumentWithName (string argName)
 		{
-			NSScriptCommandDescription _this = this;
 			return (Boolean)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"isOptionalArgumentWithName:",
 				typeof(Boolean),
 				typeof(IntPtr), Net2NS(argName)
@@ -208,9 +194,8 @@ namespace Apple.Foundation
 		}
 		public UInt32 appleEventCodeForArgumentWithName (string argName)
 		{
-			NSScriptCommandDescription _this = this;
 			return (UInt32)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"appleEventCodeForArgumentWithName:",
 				typeof(UInt32),
 				typeof(IntPtr), Net2NS(argName)
@@ -218,9 +203,8 @@ namespace Apple.Foundation
 		}
 		public void encodeWithCoder (object p0)
 		{
-			NSScriptCommandDescription _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"encodeWithCoder:",
 				typeof(void),
 				typeof(IntPtr), Net2NS(p0)
@@ -228,10 +212,9 @@ namespace Apple.Foundation
 		}
 		public NSScriptCommand createCommandInstanceWithZone (IntPtr zone)
 		{
-			NSScriptCommandDescription _this = this;
 			return (NSScriptCommand)NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"createCommandInstanceWithZone:",
 					typeof(IntPtr),
 					typeof(IntPtr), zone
@@ -240,10 +223,9 @@ namespace Apple.Foundation
 		}
 		public object init ()
 		{
-			NSScriptCommandDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"init",
 					typeof(IntPtr)
 				)
@@ -251,9 +233,8 @@ namespace Apple.Foundation
 		}
 		public Int16 _readCommand_dataStream (UInt32 p0, object p1)
 		{
-			NSScriptCommandDescription _this = this;
 			return (Int16)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_readCommand:dataStream:",
 				typeof(Int16),
 				typeof(UInt32), (UInt32)p0,
@@ -262,10 +243,9 @@ namespace Apple.Foundation
 		}
 		public object initWithCoder (NSCoder aDecoder)
 		{
-			NSScriptCommandDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"initWithCoder:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(aDecoder)
@@ -274,10 +254,9 @@ namespace Apple.Foundation
 		}
 		public object _argumentTerminologyDictionary (object p0)
 		{
-			NSScriptCommandDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"_argumentTerminologyDictionary:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(p0)
@@ -286,18 +265,16 @@ namespace Apple.Foundation
 		}
 		public void dealloc ()
 		{
-			NSScriptCommandDescription _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"dealloc",
 				typeof(void)
 			);
 		}
 		public void _readNamedArguments_dataStream (object p0, object p1)
 		{
-			NSScriptCommandDescription _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_readNamedArguments:dataStream:",
 				typeof(void),
 				typeof(IntPtr), Net2NS(p0),
@@ -306,9 +283,8 @@ namespace Apple.Foundation
 		}
 		public Int16 _appendParameterForArgument_withTerminologyDictionary_toAETEData (object p0, object p1, object p2)
 		{
-			NSScriptCommandDescription _this = this;
 			return (Int16)ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"_appendParameterForArgument:withTerminologyDictionary:toAETEData:",
 				typeof(Int16),
 				typeof(IntPtr), Net2NS(p0),
@@ -318,10 +294,9 @@ namespace Apple.Foundation
 		}
 		public object replacementObjectForPortCoder (object p0)
 		{
-			NSScriptCommandDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"replacementObjectForPortCoder:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(p0)
@@ -330,10 +305,9 @@ namespace Apple.Foundation
 		}
 		public string typeForArgumentWithName (string argName)
 		{
-			NSScriptCommandDescription _this = this;
 			return (string)NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"typeForArgumentWithName:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(argName)
@@ -342,10 +316,9 @@ namespace Apple.Foundation
 		}
 		public object initWithSuiteName_commandName_dictionary (string suiteName, string commandName, NSDictionary commandDefDict)
 		{
-			NSScriptCommandDescription _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"initWithSuiteName:commandName:dictionary:",
 					typeof(IntPtr),
 					typeof(IntPtr), Net2NS(suiteName),

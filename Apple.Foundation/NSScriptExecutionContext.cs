@@ -27,19 +27,17 @@ namespace Apple.Foundation
 		public object objectBeingTested
 		{
 			get {
-				NSScriptExecutionContext _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"objectBeingTested",
 						typeof (IntPtr)
 					)
 				);
 			}
 			set {
-				NSScriptExecutionContext _this = this;
 				ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"setObjectBeingTested:",
 					typeof(void),
 					typeof(IntPtr), Net2NS(value)
@@ -49,19 +47,17 @@ namespace Apple.Foundation
 		public object topLevelObject
 		{
 			get {
-				NSScriptExecutionContext _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"topLevelObject",
 						typeof (IntPtr)
 					)
 				);
 			}
 			set {
-				NSScriptExecutionContext _this = this;
 				ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"setTopLevelObject:",
 					typeof(void),
 					typeof(IntPtr), Net2NS(value)
@@ -71,19 +67,17 @@ namespace Apple.Foundation
 		public object rangeContainerObject
 		{
 			get {
-				NSScriptExecutionContext _this = this;
 				return NS2Net(
 					(IntPtr)ObjCMessaging.objc_msgSend(
-						_this.Raw,
+						Raw,
 						"rangeContainerObject",
 						typeof (IntPtr)
 					)
 				);
 			}
 			set {
-				NSScriptExecutionContext _this = this;
 				ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"setRangeContainerObject:",
 					typeof(void),
 					typeof(IntPtr), Net2NS(value)
@@ -93,9 +87,8 @@ namespace Apple.Foundation
 		public Int32 _debugLoggingLevel
 		{
 			get {
-				NSScriptExecutionContext _this = this;
 				return (Int32)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"_debugLoggingLevel",
 					typeof (Int32)
 				);
@@ -115,10 +108,9 @@ namespace Apple.Foundation
 		}
 		public object init ()
 		{
-			NSScriptExecutionContext _this = this;
 			return NS2Net(
 				(IntPtr)ObjCMessaging.objc_msgSend(
-					_this.Raw,
+					Raw,
 					"init",
 					typeof(IntPtr)
 				)
@@ -126,9 +118,8 @@ namespace Apple.Foundation
 		}
 		public void dealloc ()
 		{
-			NSScriptExecutionContext _this = this;
 			ObjCMessaging.objc_msgSend(
-				_this.Raw,
+				Raw,
 				"dealloc",
 				typeof(void)
 			);

@@ -18,8 +18,7 @@ public partial class NSURLCacheInternal : NSObject {
 		}
 	}
 	public void dealloc () {
-		var self = this;
-		ObjCMessaging.objc_msgSend (self.Raw, "dealloc", typeof (void));
+		ObjCMessaging.objc_msgSend (Raw, "dealloc", typeof (void));
 	}
 }
 }

@@ -24,30 +24,26 @@ public partial class NSURLConnection : NSObject {
 	}
 	public object description {
 		get {
-			var self = this;
-			return (object)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "description", typeof (IntPtr)));
+			return NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "description", typeof (IntPtr)));
 		}
 	}
 	public void dealloc () {
-		var self = this;
-		ObjCMessaging.objc_msgSend (self.Raw, "dealloc", typeof (void));
+		ObjCMessaging.objc_msgSend (Raw, "dealloc", typeof (void));
 	}
 	public static NSData SendSynchronousRequest_returningResponse_error (NSURLRequest request, IntPtr response, IntPtr error) {
 		return (NSData)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (NSURLConnection_classPtr, "sendSynchronousRequest:returningResponse:error:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (request), typeof (IntPtr), response, typeof (IntPtr), error}));
 	}
 	public void cancel () {
-		var self = this;
-		ObjCMessaging.objc_msgSend (self.Raw, "cancel", typeof (void));
+		ObjCMessaging.objc_msgSend (Raw, "cancel", typeof (void));
 	}
 	public object initWithRequest_delegate (NSURLRequest request, object delegate_) {
-		var self = this;
-		return (object)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "initWithRequest:delegate:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (request), typeof (IntPtr), NSObject.Net2NS (delegate_)}));
+		return NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "initWithRequest:delegate:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (request), typeof (IntPtr), NSObject.Net2NS (delegate_)}));
 	}
 	public static NSURLConnection ConnectionWithRequest_delegate (NSURLRequest request, object delegate_) {
 		return (NSURLConnection)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (NSURLConnection_classPtr, "connectionWithRequest:delegate:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (request), typeof (IntPtr), NSObject.Net2NS (delegate_)}));
 	}
 	public static bool CanHandleRequest (NSURLRequest request) {
-		return (bool)ObjCMessaging.objc_msgSend (NSURLConnection_classPtr, "canHandleRequest:", typeof (bool), new object[] {typeof (IntPtr), (object)NSObject.Net2NS (request)});
+		return (bool)ObjCMessaging.objc_msgSend (NSURLConnection_classPtr, "canHandleRequest:", typeof (bool), new object[] {typeof (IntPtr), NSObject.Net2NS (request)});
 	}
 }
 }

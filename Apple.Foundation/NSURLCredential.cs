@@ -24,45 +24,37 @@ public partial class NSURLCredential : NSObject, INSCopying {
 	}
 	public bool hasPassword {
 		get {
-			var self = this;
-			return (bool)ObjCMessaging.objc_msgSend (self.Raw, "hasPassword", typeof (bool));
+			return (bool)ObjCMessaging.objc_msgSend (Raw, "hasPassword", typeof (bool));
 		}
 	}
 	public NSURLCredentialPersistence persistence {
 		get {
-			var self = this;
-			return (NSURLCredentialPersistence)ObjCMessaging.objc_msgSend (self.Raw, "persistence", typeof (int));
+			return (NSURLCredentialPersistence)ObjCMessaging.objc_msgSend (Raw, "persistence", typeof (int));
 		}
 	}
 	public object description {
 		get {
-			var self = this;
-			return (object)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "description", typeof (IntPtr)));
+			return NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "description", typeof (IntPtr)));
 		}
 	}
 	public string password {
 		get {
-			var self = this;
-			return (string)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "password", typeof (IntPtr)));
+			return (string)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "password", typeof (IntPtr)));
 		}
 	}
 	public string user {
 		get {
-			var self = this;
-			return (string)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "user", typeof (IntPtr)));
+			return (string)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "user", typeof (IntPtr)));
 		}
 	}
 	public object copyWithZone (IntPtr p0) {
-		var self = this;
-		return (object)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "copyWithZone:", typeof (IntPtr), new object[] {typeof (IntPtr), p0}));
+		return NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "copyWithZone:", typeof (IntPtr), new object[] {typeof (IntPtr), p0}));
 	}
 	public void dealloc () {
-		var self = this;
-		ObjCMessaging.objc_msgSend (self.Raw, "dealloc", typeof (void));
+		ObjCMessaging.objc_msgSend (Raw, "dealloc", typeof (void));
 	}
 	public object initWithUser_password_persistence (string user, string password, NSURLCredentialPersistence persistence) {
-		var self = this;
-		return (object)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "initWithUser:password:persistence:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (user), typeof (IntPtr), NSObject.Net2NS (password), typeof (int), persistence}));
+		return NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "initWithUser:password:persistence:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (user), typeof (IntPtr), NSObject.Net2NS (password), typeof (int), persistence}));
 	}
 	public static NSURLCredential CredentialWithUser_password_persistence (string user, string password, NSURLCredentialPersistence persistence) {
 		return (NSURLCredential)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (NSURLCredential_classPtr, "credentialWithUser:password:persistence:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (user), typeof (IntPtr), NSObject.Net2NS (password), typeof (int), persistence}));

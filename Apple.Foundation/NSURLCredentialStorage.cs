@@ -19,8 +19,7 @@ public partial class NSURLCredentialStorage : NSObject {
 	}
 	public NSDictionary allCredentials {
 		get {
-			var self = this;
-			return (NSDictionary)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "allCredentials", typeof (IntPtr)));
+			return (NSDictionary)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "allCredentials", typeof (IntPtr)));
 		}
 	}
 	public static NSURLCredentialStorage SharedCredentialStorage {
@@ -29,32 +28,25 @@ public partial class NSURLCredentialStorage : NSObject {
 		}
 	}
 	public void removeCredential_forProtectionSpace (NSURLCredential credential, NSURLProtectionSpace space) {
-		var self = this;
-		ObjCMessaging.objc_msgSend (self.Raw, "removeCredential:forProtectionSpace:", typeof (void), new object[] {typeof (IntPtr), NSObject.Net2NS (credential), typeof (IntPtr), NSObject.Net2NS (space)});
+		ObjCMessaging.objc_msgSend (Raw, "removeCredential:forProtectionSpace:", typeof (void), new object[] {typeof (IntPtr), NSObject.Net2NS (credential), typeof (IntPtr), NSObject.Net2NS (space)});
 	}
 	public NSDictionary credentialsForProtectionSpace (NSURLProtectionSpace space) {
-		var self = this;
-		return (NSDictionary)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "credentialsForProtectionSpace:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (space)}));
+		return (NSDictionary)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "credentialsForProtectionSpace:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (space)}));
 	}
 	public void dealloc () {
-		var self = this;
-		ObjCMessaging.objc_msgSend (self.Raw, "dealloc", typeof (void));
+		ObjCMessaging.objc_msgSend (Raw, "dealloc", typeof (void));
 	}
 	public NSURLCredential defaultCredentialForProtectionSpace (NSURLProtectionSpace space) {
-		var self = this;
-		return (NSURLCredential)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "defaultCredentialForProtectionSpace:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (space)}));
+		return (NSURLCredential)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "defaultCredentialForProtectionSpace:", typeof (IntPtr), new object[] {typeof (IntPtr), NSObject.Net2NS (space)}));
 	}
 	public object init () {
-		var self = this;
-		return (object)NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (self.Raw, "init", typeof (IntPtr)));
+		return NSObject.NS2Net ((IntPtr)ObjCMessaging.objc_msgSend (Raw, "init", typeof (IntPtr)));
 	}
 	public void setDefaultCredential_forProtectionSpace (NSURLCredential credential, NSURLProtectionSpace space) {
-		var self = this;
-		ObjCMessaging.objc_msgSend (self.Raw, "setDefaultCredential:forProtectionSpace:", typeof (void), new object[] {typeof (IntPtr), NSObject.Net2NS (credential), typeof (IntPtr), NSObject.Net2NS (space)});
+		ObjCMessaging.objc_msgSend (Raw, "setDefaultCredential:forProtectionSpace:", typeof (void), new object[] {typeof (IntPtr), NSObject.Net2NS (credential), typeof (IntPtr), NSObject.Net2NS (space)});
 	}
 	public void setCredential_forProtectionSpace (NSURLCredential credential, NSURLProtectionSpace space) {
-		var self = this;
-		ObjCMessaging.objc_msgSend (self.Raw, "setCredential:forProtectionSpace:", typeof (void), new object[] {typeof (IntPtr), NSObject.Net2NS (credential), typeof (IntPtr), NSObject.Net2NS (space)});
+		ObjCMessaging.objc_msgSend (Raw, "setCredential:forProtectionSpace:", typeof (void), new object[] {typeof (IntPtr), NSObject.Net2NS (credential), typeof (IntPtr), NSObject.Net2NS (space)});
 	}
 }
 }

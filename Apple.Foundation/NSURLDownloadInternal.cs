@@ -25,8 +25,7 @@ namespace Apple.Foundation
 
 		public void dealloc ()
 		{
-			NSURLDownloadInternal obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "dealloc", typeof (void));
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "dealloc", typeof (void));
 		}
 
 		public static void Initialize ()

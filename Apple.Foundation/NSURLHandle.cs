@@ -32,64 +32,56 @@ namespace Apple.Foundation
         // @property (readonly, copy) NSData* availableResourceData;
 		public NSData availableResourceData {
 			get {
-				NSURLHandle obj = this;
-				return (NSData)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "availableResourceData", typeof (System.IntPtr)));
+				return (NSData)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "availableResourceData", typeof (System.IntPtr)));
 			}
 		}
 
         // @property (readonly, copy) NSData* loadInForeground;
 		public NSData loadInForeground {
 			get {
-				NSURLHandle obj = this;
-				return (NSData)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "loadInForeground", typeof (System.IntPtr)));
+				return (NSData)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "loadInForeground", typeof (System.IntPtr)));
 			}
 		}
 
         // @property (readonly) long long expectedResourceDataSize;
 		public long expectedResourceDataSize {
 			get {
-				NSURLHandle obj = this;
-				return (long)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "expectedResourceDataSize", typeof (long));
+				return (long)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "expectedResourceDataSize", typeof (long));
 			}
 		}
 
         // @property (readonly) BOOL _isCached;
 		public char _isCached {
 			get {
-				NSURLHandle obj = this;
-				return (char)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "_isCached", typeof (byte));
+				return (char)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "_isCached", typeof (byte));
 			}
 		}
 
         // @property (readonly, copy) NSData* resourceData;
 		public NSData resourceData {
 			get {
-				NSURLHandle obj = this;
-				return (NSData)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "resourceData", typeof (System.IntPtr)));
+				return (NSData)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "resourceData", typeof (System.IntPtr)));
 			}
 		}
 
         // @property (readonly) NSURLHandleStatus status;
 		public NSURLHandleStatus status {
 			get {
-				NSURLHandle obj = this;
-				return (NSURLHandleStatus)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "status", typeof (int));
+				return (NSURLHandleStatus)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "status", typeof (int));
 			}
 		}
 
         // @property (readonly, copy) NSString* failureReason;
 		public string failureReason {
 			get {
-				NSURLHandle obj = this;
-				return (string)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "failureReason", typeof (System.IntPtr)));
+				return (string)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "failureReason", typeof (System.IntPtr)));
 			}
 		}
 
         // @property (readonly) BOOL _prepareToMessageClients;
 		public char _prepareToMessageClients {
 			get {
-				NSURLHandle obj = this;
-				return (char)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "_prepareToMessageClients", typeof (byte));
+				return (char)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "_prepareToMessageClients", typeof (byte));
 			}
 		}
 
@@ -102,104 +94,87 @@ namespace Apple.Foundation
 
 		public object propertyForKey(string propertyKey)
 		{
-			NSURLHandle obj = this;
-			return (object)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "propertyForKey:", typeof (System.IntPtr), new object[] {typeof (System.IntPtr), NSObject.Net2NS (propertyKey)}));
+			return (object)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "propertyForKey:", typeof (System.IntPtr), new object[] {typeof (System.IntPtr), NSObject.Net2NS (propertyKey)}));
 		}
 
 		public void removeClient(object p0)
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "removeClient:", typeof (void), new object[] {typeof (System.IntPtr), NSObject.Net2NS (p0)});
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "removeClient:", typeof (void), new object[] {typeof (System.IntPtr), NSObject.Net2NS (p0)});
 		}
 
 		public void _finishMessagingClients(char p0)
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "_finishMessagingClients:", typeof (void), new object[] {typeof (byte), p0});
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "_finishMessagingClients:", typeof (void), new object[] {typeof (byte), p0});
 		}
 
 		public void flushCachedData ()
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "flushCachedData", typeof (void));
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "flushCachedData", typeof (void));
 		}
 
 		public void beginLoadInBackground ()
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "beginLoadInBackground", typeof (void));
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "beginLoadInBackground", typeof (void));
 		}
 
 		public void cancelLoadInBackground ()
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "cancelLoadInBackground", typeof (void));
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "cancelLoadInBackground", typeof (void));
 		}
 
 		public void endLoadInBackground ()
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "endLoadInBackground", typeof (void));
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "endLoadInBackground", typeof (void));
 		}
 
 		public void didLoadBytes_loadComplete(NSData newBytes, bool yorn)
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "didLoadBytes:loadComplete:", typeof (void), new object[] {typeof (System.IntPtr), NSObject.Net2NS (newBytes), typeof (bool), yorn});
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "didLoadBytes:loadComplete:", typeof (void), new object[] {typeof (System.IntPtr), NSObject.Net2NS (newBytes), typeof (bool), yorn});
 		}
 
 		public void addClient(object p0)
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "addClient:", typeof (void), new object[] {typeof (System.IntPtr), NSObject.Net2NS (p0)});
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "addClient:", typeof (void), new object[] {typeof (System.IntPtr), NSObject.Net2NS (p0)});
 		}
 
 		public void backgroundLoadDidFailWithReason(string reason)
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "backgroundLoadDidFailWithReason:", typeof (void), new object[] {typeof (System.IntPtr), NSObject.Net2NS (reason)});
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "backgroundLoadDidFailWithReason:", typeof (void), new object[] {typeof (System.IntPtr), NSObject.Net2NS (reason)});
 		}
 
 		public object initWithURL_cached(NSURL anURL, bool willCache)
 		{
-			NSURLHandle obj = this;
-			return (object)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "initWithURL:cached:", typeof (System.IntPtr), new object[] {typeof (System.IntPtr), NSObject.Net2NS (anURL), typeof (bool), willCache}));
+			return (object)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "initWithURL:cached:", typeof (System.IntPtr), new object[] {typeof (System.IntPtr), NSObject.Net2NS (anURL), typeof (bool), willCache}));
 		}
 
 		public bool writeData(NSData data)
 		{
-			NSURLHandle obj = this;
-			return (bool)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "writeData:", typeof (bool), new object[] {typeof (System.IntPtr), NSObject.Net2NS (data)});
+			return (bool)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "writeData:", typeof (bool), new object[] {typeof (System.IntPtr), NSObject.Net2NS (data)});
 		}
 
 		public bool writeProperty_forKey(object propertyValue, string propertyKey)
 		{
-			NSURLHandle obj = this;
-			return (bool)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "writeProperty:forKey:", typeof (bool), new object[] {typeof (System.IntPtr), NSObject.Net2NS (propertyValue), typeof (System.IntPtr), NSObject.Net2NS (propertyKey)});
+			return (bool)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "writeProperty:forKey:", typeof (bool), new object[] {typeof (System.IntPtr), NSObject.Net2NS (propertyValue), typeof (System.IntPtr), NSObject.Net2NS (propertyKey)});
 		}
 
 		public void loadInBackground ()
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "loadInBackground", typeof (void));
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "loadInBackground", typeof (void));
 		}
 
 		public void dealloc ()
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "dealloc", typeof (void));
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "dealloc", typeof (void));
 		}
 
 		public object propertyForKeyIfAvailable(string propertyKey)
 		{
-			NSURLHandle obj = this;
-			return (object)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "propertyForKeyIfAvailable:", typeof (System.IntPtr), new object[] {typeof (System.IntPtr), NSObject.Net2NS (propertyKey)}));
+			return (object)NSObject.NS2Net((System.IntPtr)Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "propertyForKeyIfAvailable:", typeof (System.IntPtr), new object[] {typeof (System.IntPtr), NSObject.Net2NS (propertyKey)}));
 		}
 
 		public void _sendClientMessage_arg1_arg2(string p0, object p1, object p2)
 		{
-			NSURLHandle obj = this;
-			Apple.Tools.ObjCMessaging.objc_msgSend(obj.Raw, "_sendClientMessage:arg1:arg2:", typeof (void), new object[] {typeof (System.IntPtr), NSString.NSSelector(p0), typeof (System.IntPtr), NSObject.Net2NS (p1), typeof (System.IntPtr), NSObject.Net2NS (p2)});
+			Apple.Tools.ObjCMessaging.objc_msgSend(Raw, "_sendClientMessage:arg1:arg2:", typeof (void), new object[] {typeof (System.IntPtr), NSString.NSSelector(p0), typeof (System.IntPtr), NSObject.Net2NS (p1), typeof (System.IntPtr), NSObject.Net2NS (p2)});
 		}
 
 		public static bool CanInitWithURL(NSURL anURL)

@@ -29,62 +29,52 @@ namespace Apple.Foundation {
 		#region Instance Properties and Methods
 		public String mimeType {
 			get {
-                var __m2 = this;
-				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m2.Raw, "MIMEType", typeof(nint)));
+				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "MIMEType", typeof(nint)));
 			}
 		}
 
 		public String suggestedFilename {
 			get {
-                var __m3 = this;
-				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m3.Raw, "suggestedFilename", typeof(nint)));
+				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "suggestedFilename", typeof(nint)));
 			}
 		}
 
 		public NSURL urL {
 			get {
-                var __m4 = this;
-				return (NSURL)NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m4.Raw, "URL", typeof(nint)));
+				return (NSURL)NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "URL", typeof(nint)));
 			}
 		}
 
 		public String textEncodingName {
 			get {
-                var __m5 = this;
-				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m5.Raw, "textEncodingName", typeof(nint)));
+				return (String)NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "textEncodingName", typeof(nint)));
 			}
 		}
 
 		public long expectedContentLength {
 			get {
-                var __m6 = this;
-				return (long)ObjCMessaging.objc_msgSend(__m6.Raw, "expectedContentLength", typeof(long));
+				return (long)ObjCMessaging.objc_msgSend(Raw, "expectedContentLength", typeof(long));
 			}
 		}
 
 		public Object init () {
-            var __m7 = this;
-			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m7.Raw, "init", typeof(nint)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "init", typeof(nint)));
 		}
 
 		public Object initWithURL_MIMEType_expectedContentLength_textEncodingName (NSURL URL, String MIMEType, int length, String name) {
-            var __m8 = this;
-			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m8.Raw, "initWithURL:MIMEType:expectedContentLength:textEncodingName:", typeof(nint), typeof(nint), NSObject.Net2NS(URL), typeof(nint), NSObject.Net2NS(MIMEType), typeof(int), length, typeof(nint), NSObject.Net2NS(name)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithURL:MIMEType:expectedContentLength:textEncodingName:", typeof(nint), typeof(nint), NSObject.Net2NS(URL), typeof(nint), NSObject.Net2NS(MIMEType), typeof(int), length, typeof(nint), NSObject.Net2NS(name)));
 		}
 
 		public Object initWithCoder (NSCoder aDecoder) {
-            var __m9 = this;
-			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m9.Raw, "initWithCoder:", typeof(nint), typeof(nint), NSObject.Net2NS(aDecoder)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "initWithCoder:", typeof(nint), typeof(nint), NSObject.Net2NS(aDecoder)));
 		}
 
 		public void encodeWithCoder (Object p0) {
-            var __m10 = this;
-			ObjCMessaging.objc_msgSend(__m10.Raw, "encodeWithCoder:", typeof(void), typeof(nint), NSObject.Net2NS(p0));
+			ObjCMessaging.objc_msgSend(Raw, "encodeWithCoder:", typeof(void), typeof(nint), NSObject.Net2NS(p0));
 		}
 
 		public Object copyWithZone (nint p0) {
-            var __m11 = this;
-			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(__m11.Raw, "copyWithZone:", typeof(nint), typeof(nint), p0));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "copyWithZone:", typeof(nint), typeof(nint), p0));
 		}
 		#endregion
     }

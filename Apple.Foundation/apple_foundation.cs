@@ -138,7 +138,7 @@ namespace Apple.Foundation
 		}
 		static public bool CanInitWithRequest (NSURLRequest request)
 		{
-			return (bool)ObjCMessaging.objc_msgSend (NSURLProtocol_classPtr, "canInitWithRequest:", typeof (bool), typeof (IntPtr), (object)Net2NS (request));
+			return (bool)ObjCMessaging.objc_msgSend (NSURLProtocol_classPtr, "canInitWithRequest:", typeof (bool), typeof (IntPtr), Net2NS (request));
 		}
 		static public object PropertyForKey_inRequest (string key, NSURLRequest request)
 		{
@@ -150,7 +150,7 @@ namespace Apple.Foundation
 		}
 		static public bool RegisterClass (Class protocolClass)
 		{
-			return (bool)ObjCMessaging.objc_msgSend (NSURLProtocol_classPtr, "registerClass:", typeof (bool), typeof (IntPtr), (object)Net2NS (protocolClass));
+			return (bool)ObjCMessaging.objc_msgSend (NSURLProtocol_classPtr, "registerClass:", typeof (bool), typeof (IntPtr), Net2NS (protocolClass));
 		}
 		static public NSURLRequest CanonicalRequestForRequest (NSURLRequest request)
 		{
@@ -158,7 +158,7 @@ namespace Apple.Foundation
 		}
 		static public bool RequestIsCacheEquivalent_toRequest (NSURLRequest a, NSURLRequest b)
 		{
-			return (bool)ObjCMessaging.objc_msgSend (NSURLProtocol_classPtr, "requestIsCacheEquivalent:toRequest:", typeof (bool), typeof (IntPtr), (object)Net2NS (a), typeof (IntPtr), (object)Net2NS (b));
+			return (bool)ObjCMessaging.objc_msgSend (NSURLProtocol_classPtr, "requestIsCacheEquivalent:toRequest:", typeof (bool), typeof (IntPtr), Net2NS (a), typeof (IntPtr), Net2NS (b));
 		}
 		static public void UnregisterClass (Class protocolClass)
 		{
