@@ -3,7 +3,6 @@ namespace Apple.Foundation {
 	using System.Runtime.CompilerServices;
 	using Apple;
 	using Apple.Tools;
-	using Object = Apple.Foundation.NSObject;
 	
 	public class NSNetService : NSObject
 	{
@@ -52,7 +51,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (string) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "type", typeof(nint)));
+				return (string) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "type", typeof(nint)));
 			}
 		}
 		
@@ -61,7 +60,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (string) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "domain", typeof(nint)));
+				return (string) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "domain", typeof(nint)));
 			}
 		}
 		
@@ -70,7 +69,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (NSArray) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "addresses", typeof(nint)));
+				return (NSArray) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "addresses", typeof(nint)));
 			}
 		}
 		
@@ -79,12 +78,12 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "delegate", typeof(nint)));
+				return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "delegate", typeof(nint)));
 			}
 			set
 			{
 				var this_ = this;
-				ObjCMessaging.objc_msgSend(this_.Raw, "setDelegate:", typeof(void), typeof(nint), Object.Net2NS(value));
+				ObjCMessaging.objc_msgSend(this_.Raw, "setDelegate:", typeof(void), typeof(nint), NSObject.Net2NS(value));
 			}
 		}
 		
@@ -102,12 +101,12 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (string) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "protocolSpecificInformation", typeof(nint)));
+				return (string) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "protocolSpecificInformation", typeof(nint)));
 			}
 			set
 			{
 				var this_ = this;
-				ObjCMessaging.objc_msgSend(this_.Raw, "setProtocolSpecificInformation:", typeof(void), typeof(nint), Object.Net2NS(value));
+				ObjCMessaging.objc_msgSend(this_.Raw, "setProtocolSpecificInformation:", typeof(void), typeof(nint), NSObject.Net2NS(value));
 			}
 		}
 		
@@ -116,7 +115,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "description", typeof(nint)));
+				return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "description", typeof(nint)));
 			}
 		}
 		
@@ -125,7 +124,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (string) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "name", typeof(nint)));
+				return (string) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "name", typeof(nint)));
 			}
 		}
 		
@@ -141,13 +140,13 @@ namespace Apple.Foundation {
 		public object initWithDomain_type_name_port(string domain, string type, string name, int port)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithDomain:type:name:port:", typeof(nint), typeof(nint)                                              , Object.Net2NS(domain), typeof(nint), Object.Net2NS(type), typeof(nint), Object.Net2NS(name), typeof(int), port));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithDomain:type:name:port:", typeof(nint), typeof(nint)                                              , NSObject.Net2NS(domain), typeof(nint), NSObject.Net2NS(type), typeof(nint), NSObject.Net2NS(name), typeof(int), port));
 		}
 		
 		public void _scheduleInDefaultRunLoopForMode(object p0)
 		{
 			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "_scheduleInDefaultRunLoopForMode:", typeof(void), typeof(nint), Object.Net2NS(p0));
+			ObjCMessaging.objc_msgSend(this_.Raw, "_scheduleInDefaultRunLoopForMode:", typeof(void), typeof(nint), NSObject.Net2NS(p0));
 		}
 		
 		public void stop()
@@ -159,19 +158,19 @@ namespace Apple.Foundation {
 		public void removeFromRunLoop_forMode(NSRunLoop aRunLoop, string mode)
 		{
 			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "removeFromRunLoop:forMode:", typeof(void), typeof(nint), Object.Net2NS(aRunLoop), typeof(nint), Object.Net2NS(mode));
+			ObjCMessaging.objc_msgSend(this_.Raw, "removeFromRunLoop:forMode:", typeof(void), typeof(nint), NSObject.Net2NS(aRunLoop), typeof(nint), NSObject.Net2NS(mode));
 		}
 		
 		public object initWithDomain_type_name(string domain, string type, string name)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithDomain:type:name:", typeof(nint), typeof(nint)                              , Object.Net2NS(domain), typeof(nint), Object.Net2NS(type), typeof(nint), Object.Net2NS(name)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithDomain:type:name:", typeof(nint), typeof(nint)                              , NSObject.Net2NS(domain), typeof(nint), NSObject.Net2NS(type), typeof(nint), NSObject.Net2NS(name)));
 		}
 		
 		public void scheduleInRunLoop_forMode(NSRunLoop aRunLoop, string mode)
 		{
 			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "scheduleInRunLoop:forMode:", typeof(void), typeof(nint), Object.Net2NS(aRunLoop), typeof(nint), Object.Net2NS(mode));
+			ObjCMessaging.objc_msgSend(this_.Raw, "scheduleInRunLoop:forMode:", typeof(void), typeof(nint), NSObject.Net2NS(aRunLoop), typeof(nint), NSObject.Net2NS(mode));
 		}
 		
 		public new void dealloc()
@@ -195,7 +194,7 @@ namespace Apple.Foundation {
 		public object initWithCFNetService(nint p0)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithCFNetService:", typeof(nint), typeof(nint)        , p0));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithCFNetService:", typeof(nint), typeof(nint)        , p0));
 		}
 		
 		public void resolve()
@@ -207,7 +206,7 @@ namespace Apple.Foundation {
 		public new char isEqual(object p0)
 		{
 			var this_ = this;
-			return (char) ObjCMessaging.objc_msgSend(this_.Raw, "isEqual:", typeof(byte), typeof(nint), Object.Net2NS(p0));
+			return (char) ObjCMessaging.objc_msgSend(this_.Raw, "isEqual:", typeof(byte), typeof(nint), NSObject.Net2NS(p0));
 		}
 	}
 }

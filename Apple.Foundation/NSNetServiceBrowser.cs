@@ -3,7 +3,6 @@ namespace Apple.Foundation {
 	using System.Runtime.CompilerServices;
 	using Apple;
 	using Apple.Tools;
-	using Object = Apple.Foundation.NSObject;
 	
 	public class NSNetServiceBrowser : NSObject
 	{
@@ -34,37 +33,37 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "delegate", typeof(nint)));
+				return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "delegate", typeof(nint)));
 			}
 			set
 			{
 				var this_ = this;
-				ObjCMessaging.objc_msgSend(this_.Raw, "setDelegate:", typeof(void), typeof(nint), Object.Net2NS(value));
+				ObjCMessaging.objc_msgSend(this_.Raw, "setDelegate:", typeof(void), typeof(nint), NSObject.Net2NS(value));
 			}
 		}
 		
 		public void searchForServicesOfType_inDomain(string type, string domainString)
 		{
 			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "searchForServicesOfType:inDomain:", typeof(void), typeof(nint), Object.Net2NS(type), typeof(nint), Object.Net2NS(domainString));
+			ObjCMessaging.objc_msgSend(this_.Raw, "searchForServicesOfType:inDomain:", typeof(void), typeof(nint), NSObject.Net2NS(type), typeof(nint), NSObject.Net2NS(domainString));
 		}
 		
 		public new object init()
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "init", typeof(nint)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "init", typeof(nint)));
 		}
 		
 		public void removeFromRunLoop_forMode(NSRunLoop aRunLoop, string mode)
 		{
 			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "removeFromRunLoop:forMode:", typeof(void), typeof(nint), Object.Net2NS(aRunLoop), typeof(nint), Object.Net2NS(mode));
+			ObjCMessaging.objc_msgSend(this_.Raw, "removeFromRunLoop:forMode:", typeof(void), typeof(nint), NSObject.Net2NS(aRunLoop), typeof(nint), NSObject.Net2NS(mode));
 		}
 		
 		public void scheduleInRunLoop_forMode(NSRunLoop aRunLoop, string mode)
 		{
 			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "scheduleInRunLoop:forMode:", typeof(void), typeof(nint), Object.Net2NS(aRunLoop), typeof(nint), Object.Net2NS(mode));
+			ObjCMessaging.objc_msgSend(this_.Raw, "scheduleInRunLoop:forMode:", typeof(void), typeof(nint), NSObject.Net2NS(aRunLoop), typeof(nint), NSObject.Net2NS(mode));
 		}
 		
 		public new void dealloc()

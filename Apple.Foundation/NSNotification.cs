@@ -3,7 +3,6 @@ namespace Apple.Foundation {
 	using System.Runtime.CompilerServices;
 	using Apple;
 	using Apple.Tools;
-	using Object = Apple.Foundation.NSObject;
 	
 	public class NSNotification : NSObject, INSCopying, INSCoding
 	{
@@ -46,7 +45,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (Class) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "classForCoder", typeof(nint)));
+				return (Class) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "classForCoder", typeof(nint)));
 			}
 		}
 		
@@ -55,7 +54,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (NSDictionary) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "userInfo", typeof(nint)));
+				return (NSDictionary) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "userInfo", typeof(nint)));
 			}
 		}
 		
@@ -64,7 +63,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "description", typeof(nint)));
+				return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "description", typeof(nint)));
 			}
 		}
 		
@@ -73,7 +72,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (string) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "name", typeof(nint)));
+				return (string) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "name", typeof(nint)));
 			}
 		}
 		
@@ -91,65 +90,65 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "object", typeof(nint)));
+				return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "object", typeof(nint)));
 			}
 		}
 		
 		public new object init()
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "init", typeof(nint)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "init", typeof(nint)));
 		}
 		
 		public object replacementObjectForPortCoder(object p0)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "replacementObjectForPortCoder:", typeof(nint), typeof(nint)                       , Object.Net2NS(p0)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "replacementObjectForPortCoder:", typeof(nint), typeof(nint)                       , NSObject.Net2NS(p0)));
 		}
 		
 		public object initWithCoder(NSCoder aDecoder)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithCoder:", typeof(nint), typeof(nint)        , Object.Net2NS(aDecoder)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithCoder:", typeof(nint), typeof(nint)        , NSObject.Net2NS(aDecoder)));
 		}
 		
 		public new object copyWithZone(nint p0)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "copyWithZone:", typeof(nint), typeof(nint)      , p0));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "copyWithZone:", typeof(nint), typeof(nint)      , p0));
 		}
 		
 		public new void encodeWithCoder(object p0)
 		{
 			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "encodeWithCoder:", typeof(void), typeof(nint), Object.Net2NS(p0));
+			ObjCMessaging.objc_msgSend(this_.Raw, "encodeWithCoder:", typeof(void), typeof(nint), NSObject.Net2NS(p0));
 		}
 		
 		public object initWithName_object_userInfo(object p0, object p1, object p2)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithName:object:userInfo:", typeof(nint), typeof(nint)                                       , Object.Net2NS(p0), typeof(nint), Object.Net2NS(p1), typeof(nint), Object.Net2NS(p2)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithName:object:userInfo:", typeof(nint), typeof(nint)                                       , NSObject.Net2NS(p0), typeof(nint), NSObject.Net2NS(p1), typeof(nint), NSObject.Net2NS(p2)));
 		}
 		
 		public new char isEqual(object p0)
 		{
 			var this_ = this;
-			return (char) ObjCMessaging.objc_msgSend(this_.Raw, "isEqual:", typeof(byte), typeof(nint), Object.Net2NS(p0));
+			return (char) ObjCMessaging.objc_msgSend(this_.Raw, "isEqual:", typeof(byte), typeof(nint), NSObject.Net2NS(p0));
 		}
 		
 		public static object AllocWithZone(nint p0)
 		{
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(NSNotification_classPtr, "allocWithZone:", typeof(nint), typeof(nint)         , p0));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(NSNotification_classPtr, "allocWithZone:", typeof(nint), typeof(nint)         , p0));
 		}
 		
 		public static object NotificationWithName_object(string aName, object anObject)
 		{
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(NSNotification_classPtr, "notificationWithName:object:", typeof(nint), typeof(nint)                                   , Object.Net2NS(aName), typeof(nint), Object.Net2NS(anObject)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(NSNotification_classPtr, "notificationWithName:object:", typeof(nint), typeof(nint)                                   , NSObject.Net2NS(aName), typeof(nint), NSObject.Net2NS(anObject)));
 		}
 		
 		public static object NotificationWithName_object_userInfo(string aName, object anObject, NSDictionary aUserInfo)
 		{
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(NSNotification_classPtr, "notificationWithName:object:userInfo:", typeof(nint), typeof(nint)                                             , Object.Net2NS(aName), typeof(nint), Object.Net2NS(anObject), typeof(nint), Object.Net2NS(aUserInfo)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(NSNotification_classPtr, "notificationWithName:object:userInfo:", typeof(nint), typeof(nint)                                             , NSObject.Net2NS(aName), typeof(nint), NSObject.Net2NS(anObject), typeof(nint), NSObject.Net2NS(aUserInfo)));
 		}
 	}
 }

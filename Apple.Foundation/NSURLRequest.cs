@@ -3,7 +3,6 @@ namespace Apple.Foundation {
 	using System.Runtime.CompilerServices;
 	using Apple;
 	using Apple.Tools;
-	using Object = Apple.Foundation.NSObject;
 	
 	public class NSURLRequest : NSObject, INSCoding, INSCopying, INSMutableCopying
 	{
@@ -52,7 +51,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (NSData) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "HTTPBody", typeof(nint)));
+				return (NSData) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "HTTPBody", typeof(nint)));
 			}
 		}
 		
@@ -75,7 +74,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (NSDictionary) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "allHTTPHeaderFields", typeof(nint)));
+				return (NSDictionary) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "allHTTPHeaderFields", typeof(nint)));
 			}
 		}
 		
@@ -93,7 +92,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (NSURL) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "mainDocumentURL", typeof(nint)));
+				return (NSURL) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "mainDocumentURL", typeof(nint)));
 			}
 		}
 		
@@ -102,7 +101,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (NSURL) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "URL", typeof(nint)));
+				return (NSURL) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "URL", typeof(nint)));
 			}
 		}
 		
@@ -111,7 +110,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return (string) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "HTTPMethod", typeof(nint)));
+				return (string) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "HTTPMethod", typeof(nint)));
 			}
 		}
 		
@@ -147,7 +146,7 @@ namespace Apple.Foundation {
 			get
 			{
 				var this_ = this;
-				return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "description", typeof(nint)));
+				return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "description", typeof(nint)));
 			}
 		}
 		
@@ -166,43 +165,43 @@ namespace Apple.Foundation {
 		public object initWithURL_cachePolicy_timeoutInterval(NSURL URL, NSURLRequestCachePolicy cachePolicy, double timeoutInterval)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithURL:cachePolicy:timeoutInterval:", typeof(nint), typeof(nint)                                                  , Object.Net2NS(URL), typeof(int), cachePolicy, typeof(double), timeoutInterval));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithURL:cachePolicy:timeoutInterval:", typeof(nint), typeof(nint)                                                  , NSObject.Net2NS(URL), typeof(int), cachePolicy, typeof(double), timeoutInterval));
 		}
 		
 		public new object copyWithZone(nint p0)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "copyWithZone:", typeof(nint), typeof(nint)      , p0));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "copyWithZone:", typeof(nint), typeof(nint)      , p0));
 		}
 		
 		public string valueForHTTPHeaderField(string @field)
 		{
 			var this_ = this;
-			return (string) Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "valueForHTTPHeaderField:", typeof(nint), typeof(nint)                , Object.Net2NS(@field)));
+			return (string) NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "valueForHTTPHeaderField:", typeof(nint), typeof(nint)                , NSObject.Net2NS(@field)));
 		}
 		
 		public object _copyReplacingURLWithURL(object p0)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "_copyReplacingURLWithURL:", typeof(nint), typeof(nint)                        , Object.Net2NS(p0)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "_copyReplacingURLWithURL:", typeof(nint), typeof(nint)                        , NSObject.Net2NS(p0)));
 		}
 		
 		public object initWithCoder(NSCoder aDecoder)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithCoder:", typeof(nint), typeof(nint)        , Object.Net2NS(aDecoder)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithCoder:", typeof(nint), typeof(nint)        , NSObject.Net2NS(aDecoder)));
 		}
 		
 		public new void encodeWithCoder(object p0)
 		{
 			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "encodeWithCoder:", typeof(void), typeof(nint), Object.Net2NS(p0));
+			ObjCMessaging.objc_msgSend(this_.Raw, "encodeWithCoder:", typeof(void), typeof(nint), NSObject.Net2NS(p0));
 		}
 		
 		public new object init()
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "init", typeof(nint)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "init", typeof(nint)));
 		}
 		
 		public new void dealloc()
@@ -214,47 +213,47 @@ namespace Apple.Foundation {
 		public char _urlHasScheme(object p0)
 		{
 			var this_ = this;
-			return (char) ObjCMessaging.objc_msgSend(this_.Raw, "_URLHasScheme:", typeof(byte), typeof(nint), Object.Net2NS(p0));
+			return (char) ObjCMessaging.objc_msgSend(this_.Raw, "_URLHasScheme:", typeof(byte), typeof(nint), NSObject.Net2NS(p0));
 		}
 		
 		public object _propertyForKey(object p0)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "_propertyForKey:", typeof(nint), typeof(nint)          , Object.Net2NS(p0)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "_propertyForKey:", typeof(nint), typeof(nint)          , NSObject.Net2NS(p0)));
 		}
 		
 		public void _setProperty_forKey(object p0, object p1)
 		{
 			var this_ = this;
-			ObjCMessaging.objc_msgSend(this_.Raw, "_setProperty:forKey:", typeof(void), typeof(nint), Object.Net2NS(p0), typeof(nint), Object.Net2NS(p1));
+			ObjCMessaging.objc_msgSend(this_.Raw, "_setProperty:forKey:", typeof(void), typeof(nint), NSObject.Net2NS(p0), typeof(nint), NSObject.Net2NS(p1));
 		}
 		
 		public new object mutableCopyWithZone(nint p0)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "mutableCopyWithZone:", typeof(nint), typeof(nint)             , p0));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "mutableCopyWithZone:", typeof(nint), typeof(nint)             , p0));
 		}
 		
 		public new char isEqual(object p0)
 		{
 			var this_ = this;
-			return (char) ObjCMessaging.objc_msgSend(this_.Raw, "isEqual:", typeof(byte), typeof(nint), Object.Net2NS(p0));
+			return (char) ObjCMessaging.objc_msgSend(this_.Raw, "isEqual:", typeof(byte), typeof(nint), NSObject.Net2NS(p0));
 		}
 		
 		public object initWithURL(NSURL URL)
 		{
 			var this_ = this;
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithURL:", typeof(nint), typeof(nint)    , Object.Net2NS(URL)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(this_.Raw, "initWithURL:", typeof(nint), typeof(nint)    , NSObject.Net2NS(URL)));
 		}
 		
 		public static object RequestWithURL_cachePolicy_timeoutInterval(NSURL URL, NSURLRequestCachePolicy cachePolicy, double timeoutInterval)
 		{
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(NSURLRequest_classPtr, "requestWithURL:cachePolicy:timeoutInterval:", typeof(nint), typeof(nint)                                                        , Object.Net2NS(URL), typeof(int), cachePolicy, typeof(double), timeoutInterval));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(NSURLRequest_classPtr, "requestWithURL:cachePolicy:timeoutInterval:", typeof(nint), typeof(nint)                                                        , NSObject.Net2NS(URL), typeof(int), cachePolicy, typeof(double), timeoutInterval));
 		}
 		
 		public static object RequestWithURL(NSURL URL)
 		{
-			return Object.NS2Net(ObjCMessaging.objc_msgSend(NSURLRequest_classPtr, "requestWithURL:", typeof(nint), typeof(nint)        , Object.Net2NS(URL)));
+			return NSObject.NS2Net(ObjCMessaging.objc_msgSend(NSURLRequest_classPtr, "requestWithURL:", typeof(nint), typeof(nint)        , NSObject.Net2NS(URL)));
 		}
 	}
 }
