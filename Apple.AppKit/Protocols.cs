@@ -89,4 +89,8 @@ namespace Apple.AppKit
 		void markedTextSelectionChanged_client(NSRange newSel, object sender);
 		void activeConversationWillChange_fromOldConversation(object sender, int oldConversation);
 	}
+	public interface INSIgnoreMisspelledWords {
+	}
+	public interface INSChangeSpelling {
+	}
 }
