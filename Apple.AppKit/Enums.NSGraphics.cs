@@ -22,14 +22,14 @@ namespace Apple.AppKit
 
 	}
 
-	public enum _noname_10 : int
+	public enum NSRunResponse : int
 	{
 		NSRunContinuesResponse = -1002,
 		NSRunStoppedResponse = -1000,
 		NSRunAbortedResponse = -1001
 	}
 
-	public enum _noname_11 : int
+	public enum NSWindowUpdateRunLoopOrdering : int
 	{
 		NSUpdateWindowsRunLoopOrdering = 500000
 	}
@@ -44,7 +44,7 @@ namespace Apple.AppKit
 
 	}
 
-	public enum _noname_12 : int
+	public enum NSUnderlineStyle : int
 	{
 		NSUnderlineStyleNone = 0,
 		NSUnderlineStyleSingle = 1,
@@ -52,7 +52,7 @@ namespace Apple.AppKit
 		NSUnderlineStyleThick = 2
 	}
 
-	public enum _noname_13 : int
+	public enum NSUnderlinePattern : int
 	{
 		NSUnderlinePatternDash = 512,
 		NSUnderlinePatternDot = 256,
@@ -61,13 +61,13 @@ namespace Apple.AppKit
 		NSUnderlinePatternSolid = 0
 	}
 
-	public enum _noname_14 : int
+	public enum NSOldUnderlineStyle : int
 	{
 		NSNoUnderlineStyle = 0,
 		NSSingleUnderlineStyle = 1
 	}
 
-	public enum _noname_15 : int
+	public enum NSCellEntryType : int
 	{
 		NSPositiveDoubleType = 7,
 		NSIntType = 1,
@@ -78,7 +78,7 @@ namespace Apple.AppKit
 		NSPositiveIntType = 2
 	}
 
-	public enum _noname_16 : int
+	public enum NSCellStyleMask : int
 	{
 		NSChangeBackgroundCellMask = 8,
 		NSContentsCellMask = 1,
@@ -97,7 +97,7 @@ namespace Apple.AppKit
 
 	}
 
-	public enum _noname_17 : int
+	public enum NSColorPanelMode : int
 	{
 		NSWheelModeColorPanel = 6,
 		NSColorListModeColorPanel = 5,
@@ -109,7 +109,7 @@ namespace Apple.AppKit
 		NSCMYKModeColorPanel = 2
 	}
 
-	public enum _noname_18 : int
+	public enum NSColorPanelOptions : int
 	{
 		NSColorPanelAllModesMask = 65535,
 		NSColorPanelRGBModeMask = 2,
@@ -122,7 +122,7 @@ namespace Apple.AppKit
 		NSColorPanelHSBModeMask = 8
 	}
 
-	public enum _noname_19 : uint
+	public enum NSDragOperation : uint
 	{
 		NSDragOperationNone = 0u,
 		NSDragOperationEvery = 4294967295u,
@@ -136,7 +136,7 @@ namespace Apple.AppKit
 		NSDragOperationAll_Obsolete = 15u
 	}
 
-	public enum _noname_20 : uint
+	public enum NSEventMask : uint
 	{
 		NSMouseExitedMask = 512u,
 		NSFlagsChangedMask = 4096u,
