@@ -21,7 +21,7 @@ namespace Apple.AppKit {
 
         public Apple.Foundation.NSArray selectedObjects {
             get { return (Apple.Foundation.NSArray)Apple.Foundation.NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "selectedObjects", typeof(nint)));}
-            set { ObjCMessaging.objc_msgSend(Raw, "setSelectedObjects:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)value)); }
+            set { ObjCMessaging.objc_msgSend(Raw, "setSelectedObjects:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS(value)); }
         }
 
         protected internal static nint NSArrayController_classPtr { get { return (_NSArrayController_classPtr != (nint)IntPtr.Zero)? _NSArrayController_classPtr : _NSArrayController_classPtr = Apple.Foundation.Class.Get("NSArrayController"); } }
@@ -38,7 +38,7 @@ namespace Apple.AppKit {
 
         public Apple.Foundation.NSArray sortDescriptors {
             get { return (Apple.Foundation.NSArray)Apple.Foundation.NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "sortDescriptors", typeof(nint)));}
-            set { ObjCMessaging.objc_msgSend(Raw, "setSortDescriptors:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)value)); }
+            set { ObjCMessaging.objc_msgSend(Raw, "setSortDescriptors:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS(value)); }
         }
 
         public bool canSelectNext { get { return (bool)ObjCMessaging.objc_msgSend(Raw, "canSelectNext", typeof(bool)); } }
@@ -68,7 +68,7 @@ namespace Apple.AppKit {
 
         public Apple.Foundation.NSIndexSet selectionIndexes {
             get { return (Apple.Foundation.NSIndexSet)Apple.Foundation.NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "selectionIndexes", typeof(nint)));}
-            set { ObjCMessaging.objc_msgSend(Raw, "setSelectionIndexes:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)value)); }
+            set { ObjCMessaging.objc_msgSend(Raw, "setSelectionIndexes:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS(value)); }
         }
 
         public char _refreshesAllModelObjects { get { return (char)ObjCMessaging.objc_msgSend(Raw, "_refreshesAllModelObjects", typeof(byte)); } }
@@ -85,7 +85,7 @@ namespace Apple.AppKit {
 
         public bool addSelectionIndexes (Apple.Foundation.NSIndexSet indexes)
         {
-            return (bool)ObjCMessaging.objc_msgSend(Raw, "addSelectionIndexes:", typeof(bool), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)indexes));
+            return (bool)ObjCMessaging.objc_msgSend(Raw, "addSelectionIndexes:", typeof(bool), typeof(nint), Apple.Foundation.NSObject.Net2NS(indexes));
         }
 
         public void remove (object p0)
@@ -175,7 +175,7 @@ namespace Apple.AppKit {
 
         public bool removeSelectedObjects (Apple.Foundation.NSArray objects)
         {
-            return (bool)ObjCMessaging.objc_msgSend(Raw, "removeSelectedObjects:", typeof(bool), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)objects));
+            return (bool)ObjCMessaging.objc_msgSend(Raw, "removeSelectedObjects:", typeof(bool), typeof(nint), Apple.Foundation.NSObject.Net2NS(objects));
         }
 
         public void _init_ ()
@@ -225,7 +225,7 @@ namespace Apple.AppKit {
 
         public bool addSelectedObjects (Apple.Foundation.NSArray objects)
         {
-            return (bool)ObjCMessaging.objc_msgSend(Raw, "addSelectedObjects:", typeof(bool), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)objects));
+            return (bool)ObjCMessaging.objc_msgSend(Raw, "addSelectedObjects:", typeof(bool), typeof(nint), Apple.Foundation.NSObject.Net2NS(objects));
         }
 
         public object _sortObjects (object p0)
@@ -295,7 +295,7 @@ namespace Apple.AppKit {
 
         public void removeObjectsAtArrangedObjectIndexes (Apple.Foundation.NSIndexSet indexes)
         {
-            ObjCMessaging.objc_msgSend(Raw, "removeObjectsAtArrangedObjectIndexes:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)indexes));
+            ObjCMessaging.objc_msgSend(Raw, "removeObjectsAtArrangedObjectIndexes:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS(indexes));
         }
 
         public void _removeObjects_objectHandler (object p0, object p1)
@@ -305,7 +305,7 @@ namespace Apple.AppKit {
 
         public void removeObjects (Apple.Foundation.NSArray objects)
         {
-            ObjCMessaging.objc_msgSend(Raw, "removeObjects:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)objects));
+            ObjCMessaging.objc_msgSend(Raw, "removeObjects:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS(objects));
         }
 
         public char _validateSingleValue_forKey_error (nint p0, object p1, nint p2)
@@ -315,7 +315,7 @@ namespace Apple.AppKit {
 
         public void addObjects (Apple.Foundation.NSArray objects)
         {
-            ObjCMessaging.objc_msgSend(Raw, "addObjects:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)objects));
+            ObjCMessaging.objc_msgSend(Raw, "addObjects:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS(objects));
         }
 
         public char _selectObjectsAtIndexesNoCopy_avoidsEmptySelection_sendObserverNotifications (object p0, char p1, char p2)
@@ -345,7 +345,7 @@ namespace Apple.AppKit {
 
         public Apple.Foundation.NSArray arrangeObjects (Apple.Foundation.NSArray objects)
         {
-            return (Apple.Foundation.NSArray)Apple.Foundation.NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "arrangeObjects:", typeof(nint), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)objects)));
+            return (Apple.Foundation.NSArray)Apple.Foundation.NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "arrangeObjects:", typeof(nint), typeof(nint), Apple.Foundation.NSObject.Net2NS(objects)));
         }
 
         public void _ensureSelectionAfterRemoveWithPreferredIndex_sendObserverNotifications (uint p0, char p1)
@@ -365,7 +365,7 @@ namespace Apple.AppKit {
 
         public bool removeSelectionIndexes (Apple.Foundation.NSIndexSet indexes)
         {
-            return (bool)ObjCMessaging.objc_msgSend(Raw, "removeSelectionIndexes:", typeof(bool), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)indexes));
+            return (bool)ObjCMessaging.objc_msgSend(Raw, "removeSelectionIndexes:", typeof(bool), typeof(nint), Apple.Foundation.NSObject.Net2NS(indexes));
         }
 
         public void _removeNumberOfIndexes_fromSelectionIndexesAtIndex_sendObserverNotifications (uint p0, uint p1, char p2)
@@ -395,7 +395,7 @@ namespace Apple.AppKit {
 
         public void insertObjects_atArrangedObjectIndexes (Apple.Foundation.NSArray objects, Apple.Foundation.NSIndexSet indexes)
         {
-            ObjCMessaging.objc_msgSend(Raw, "insertObjects:atArrangedObjectIndexes:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)objects), typeof(nint), Apple.Foundation.NSObject.Net2NS((object)indexes));
+            ObjCMessaging.objc_msgSend(Raw, "insertObjects:atArrangedObjectIndexes:", typeof(void), typeof(nint), Apple.Foundation.NSObject.Net2NS(objects), typeof(nint), Apple.Foundation.NSObject.Net2NS(indexes));
         }
 
         public object _singleValueForKeyPath_operationType (object p0, int p1)

@@ -26,16 +26,16 @@ namespace Apple.AppKit {
         
         public NSColor shadowColor {
             get {
-                return (NSColor)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "shadowColor", typeof(nint)))));
+                return (NSColor)NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "shadowColor", typeof(nint)));
             }
             set {
-                ObjCMessaging.objc_msgSend(Raw, "setShadowColor:", typeof(void), typeof(nint), NSObject.Net2NS((object)value));
+                ObjCMessaging.objc_msgSend(Raw, "setShadowColor:", typeof(void), typeof(nint), NSObject.Net2NS(value));
             }
         }
         
         public NSSize shadowOffset {
             get {
-                return (NSSize)(ObjCMessaging.objc_msgSend(Raw, "shadowOffset", typeof(ValueType)));
+                return (NSSize)ObjCMessaging.objc_msgSend(Raw, "shadowOffset", typeof(ValueType));
             }
             set {
                 ObjCMessaging.objc_msgSend(Raw, "setShadowOffset:", typeof(void), typeof(ValueType), value);
@@ -44,7 +44,7 @@ namespace Apple.AppKit {
         
         public float shadowBlurRadius {
             get {
-                return (float)(ObjCMessaging.objc_msgSend(Raw, "shadowBlurRadius", typeof(float)));
+                return (float)ObjCMessaging.objc_msgSend(Raw, "shadowBlurRadius", typeof(float));
             }
             set {
                 ObjCMessaging.objc_msgSend(Raw, "setShadowBlurRadius:", typeof(void), typeof(float), value);
@@ -53,28 +53,28 @@ namespace Apple.AppKit {
         
         public uint hash {
             get {
-                return (uint)(ObjCMessaging.objc_msgSend(Raw, "hash", typeof(uint)));
+                return (uint)ObjCMessaging.objc_msgSend(Raw, "hash", typeof(uint));
             }
         }
         
         public static object Shadow {
             get {
-                return (object)((NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(NSShadow_classPtr, "shadow", typeof(nint))))));
+                return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(NSShadow_classPtr, "shadow", typeof(nint)));
             }
         }
         
         public static object DefaultShadowColor {
             get {
-                return (object)((NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(NSShadow_classPtr, "defaultShadowColor", typeof(nint))))));
+                return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(NSShadow_classPtr, "defaultShadowColor", typeof(nint)));
             }
         }
         
         public object init () {
-            return (object)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "init", typeof(nint)))));
+            return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "init", typeof(nint)));
         }
         
         public object initWithCoder (NSCoder aDecoder) {
-            return (object)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "initWithCoder:", typeof(nint), typeof(nint), NSObject.Net2NS((object)aDecoder)))));
+            return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "initWithCoder:", typeof(nint), typeof(nint), NSObject.Net2NS(aDecoder)));
         }
         
         public void encodeWithCoder (object p0) {
@@ -82,7 +82,7 @@ namespace Apple.AppKit {
         }
         
         public object initWithShadow (object p0) {
-            return (object)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "initWithShadow:", typeof(nint), typeof(nint), NSObject.Net2NS(p0)))));
+            return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "initWithShadow:", typeof(nint), typeof(nint), NSObject.Net2NS(p0)));
         }
         
         public void set () {
@@ -90,7 +90,7 @@ namespace Apple.AppKit {
         }
         
         public object copyWithZone (nint p0) {
-            return (object)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "copyWithZone:", typeof(nint), typeof(nint), p0))));
+            return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "copyWithZone:", typeof(nint), typeof(nint), p0));
         }
         
         new public void dealloc () {
@@ -98,7 +98,7 @@ namespace Apple.AppKit {
         }
         
         public char isEqual (object p0) {
-            return (char)(ObjCMessaging.objc_msgSend(Raw, "isEqual:", typeof(byte), typeof(nint), NSObject.Net2NS(p0)));
+            return (char)ObjCMessaging.objc_msgSend(Raw, "isEqual:", typeof(byte), typeof(nint), NSObject.Net2NS(p0));
         }
         static new public void Initialize () {
             ObjCMessaging.objc_msgSend(NSShadow_classPtr, "initialize", typeof(void));

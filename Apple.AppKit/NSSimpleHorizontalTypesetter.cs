@@ -18,55 +18,55 @@ namespace Apple.AppKit {
         
         public NSParagraphStyle currentParagraphStyle {
             get {
-                return (NSParagraphStyle)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "currentParagraphStyle", typeof(nint)))));
+                return (NSParagraphStyle)NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "currentParagraphStyle", typeof(nint)));
             }
         }
         
         public char _typesetterIsBusy {
             get {
-                return (char)(ObjCMessaging.objc_msgSend(Raw, "_typesetterIsBusy", typeof(byte)));
+                return (char)ObjCMessaging.objc_msgSend(Raw, "_typesetterIsBusy", typeof(byte));
             }
         }
         
         public NSLayoutManager currentLayoutManager {
             get {
-                return (NSLayoutManager)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "currentLayoutManager", typeof(nint)))));
+                return (NSLayoutManager)NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "currentLayoutManager", typeof(nint)));
             }
         }
         
         public uint sizeOfTypesetterGlyphInfo {
             get {
-                return (uint)(ObjCMessaging.objc_msgSend(Raw, "sizeOfTypesetterGlyphInfo", typeof(uint)));
+                return (uint)ObjCMessaging.objc_msgSend(Raw, "sizeOfTypesetterGlyphInfo", typeof(uint));
             }
         }
         
         public uint capacityOfTypesetterGlyphInfo {
             get {
-                return (uint)(ObjCMessaging.objc_msgSend(Raw, "capacityOfTypesetterGlyphInfo", typeof(uint)));
+                return (uint)ObjCMessaging.objc_msgSend(Raw, "capacityOfTypesetterGlyphInfo", typeof(uint));
             }
         }
         
         public nint baseOfTypesetterGlyphInfo {
             get {
-                return (nint)(ObjCMessaging.objc_msgSend(Raw, "baseOfTypesetterGlyphInfo", typeof(nint)));
+                return (nint)ObjCMessaging.objc_msgSend(Raw, "baseOfTypesetterGlyphInfo", typeof(nint));
             }
         }
         
         public NSTextContainer currentContainer {
             get {
-                return (NSTextContainer)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "currentContainer", typeof(nint)))));
+                return (NSTextContainer)NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "currentContainer", typeof(nint)));
             }
         }
         
         public uint firstGlyphIndexOfCurrentLineFragment {
             get {
-                return (uint)(ObjCMessaging.objc_msgSend(Raw, "firstGlyphIndexOfCurrentLineFragment", typeof(uint)));
+                return (uint)ObjCMessaging.objc_msgSend(Raw, "firstGlyphIndexOfCurrentLineFragment", typeof(uint));
             }
         }
         
         public char followsItalicAngle {
             get {
-                return (char)(ObjCMessaging.objc_msgSend(Raw, "followsItalicAngle", typeof(byte)));
+                return (char)ObjCMessaging.objc_msgSend(Raw, "followsItalicAngle", typeof(byte));
             }
             set {
                 ObjCMessaging.objc_msgSend(Raw, "setFollowsItalicAngle:", typeof(void), typeof(byte), value);
@@ -75,19 +75,19 @@ namespace Apple.AppKit {
         
         public NSTextStorage currentTextStorage {
             get {
-                return (NSTextStorage)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "currentTextStorage", typeof(nint)))));
+                return (NSTextStorage)NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "currentTextStorage", typeof(nint)));
             }
         }
         
         public static object SharedInstance {
             get {
-                return (object)((NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(NSSimpleHorizontalTypesetter_classPtr, "sharedInstance", typeof(nint))))));
+                return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(NSSimpleHorizontalTypesetter_classPtr, "sharedInstance", typeof(nint)));
             }
         }
         
         public static object New {
             get {
-                return (object)((NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(NSSimpleHorizontalTypesetter_classPtr, "new", typeof(nint))))));
+                return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(NSSimpleHorizontalTypesetter_classPtr, "new", typeof(nint)));
             }
         }
         
@@ -116,7 +116,7 @@ namespace Apple.AppKit {
         }
         
         new public uint growGlyphCaches_fillGlyphInfo (uint desiredCapacity, bool fillGlyphInfo) {
-            return (uint)(ObjCMessaging.objc_msgSend(Raw, "growGlyphCaches:fillGlyphInfo:", typeof(uint), typeof(uint), desiredCapacity, typeof(bool), fillGlyphInfo));
+            return (uint)ObjCMessaging.objc_msgSend(Raw, "growGlyphCaches:fillGlyphInfo:", typeof(uint), typeof(uint), desiredCapacity, typeof(bool), fillGlyphInfo);
         }
         
         new public void clearAttributesCache () {
@@ -128,15 +128,15 @@ namespace Apple.AppKit {
         }
         
         new public object init () {
-            return (object)(NSObject.NS2Net((nint)(ObjCMessaging.objc_msgSend(Raw, "init", typeof(nint)))));
+            return NSObject.NS2Net((nint)ObjCMessaging.objc_msgSend(Raw, "init", typeof(nint)));
         }
         
         new public void willSetLineFragmentRect_forGlyphRange_usedRect (nint aRect, NSRange aRange, nint bRect) {
-            ObjCMessaging.objc_msgSend(Raw, "willSetLineFragmentRect:forGlyphRange:usedRect:", typeof(void), typeof(nint), (object)aRect, aRange.GetType(), (object)aRange, typeof(nint), (object)bRect);
+            ObjCMessaging.objc_msgSend(Raw, "willSetLineFragmentRect:forGlyphRange:usedRect:", typeof(void), typeof(nint), aRect, aRange.GetType(), aRange, typeof(nint), bRect);
         }
         
         new public nint _glyphInfoAtIndex (int p0) {
-            return (nint)(ObjCMessaging.objc_msgSend(Raw, "_glyphInfoAtIndex:", typeof(nint), typeof(int), p0));
+            return (nint)ObjCMessaging.objc_msgSend(Raw, "_glyphInfoAtIndex:", typeof(nint), typeof(int), p0);
         }
         
         new public void clearGlyphCache () {
@@ -144,7 +144,7 @@ namespace Apple.AppKit {
         }
         
         new public uint glyphIndexToBreakLineByWordWrappingAtIndex (uint charIndex) {
-            return (uint)(ObjCMessaging.objc_msgSend(Raw, "glyphIndexToBreakLineByWordWrappingAtIndex:", typeof(uint), typeof(uint), charIndex));
+            return (uint)ObjCMessaging.objc_msgSend(Raw, "glyphIndexToBreakLineByWordWrappingAtIndex:", typeof(uint), typeof(uint), charIndex);
         }
         
         new public void release () {
@@ -152,11 +152,11 @@ namespace Apple.AppKit {
         }
         
         new public float baselineOffsetInLayoutManager_glyphIndex (object p0, uint p1) {
-            return (float)(ObjCMessaging.objc_msgSend(Raw, "baselineOffsetInLayoutManager:glyphIndex:", typeof(float), typeof(nint), NSObject.Net2NS(p0), typeof(uint), p1));
+            return (float)ObjCMessaging.objc_msgSend(Raw, "baselineOffsetInLayoutManager:glyphIndex:", typeof(float), typeof(nint), NSObject.Net2NS(p0), typeof(uint), p1);
         }
         
         new public NSLayoutStatus layoutControlGlyphForLineFragment (NSRect lineFrag) {
-            return (NSLayoutStatus)(ObjCMessaging.objc_msgSend(Raw, "layoutControlGlyphForLineFragment:", typeof(int), lineFrag.GetType(), (object)lineFrag));
+            return (NSLayoutStatus)ObjCMessaging.objc_msgSend(Raw, "layoutControlGlyphForLineFragment:", typeof(int), lineFrag.GetType(), lineFrag);
         }
         
         new public void _layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_currentTextContainer_proposedRect_nextGlyphIndex (object p0, uint p1, uint p2, nint p3, nint p4, nint p5) {
@@ -168,7 +168,7 @@ namespace Apple.AppKit {
         }
         
         new public uint glyphIndexToBreakLineByClippingAtIndex (uint p0) {
-            return (uint)(ObjCMessaging.objc_msgSend(Raw, "glyphIndexToBreakLineByClippingAtIndex:", typeof(uint), typeof(uint), p0));
+            return (uint)ObjCMessaging.objc_msgSend(Raw, "glyphIndexToBreakLineByClippingAtIndex:", typeof(uint), typeof(uint), p0);
         }
         
         new public void _setupBoundsForLineFragment (nint p0) {
@@ -176,19 +176,19 @@ namespace Apple.AppKit {
         }
         
         new public uint glyphIndexToBreakLineByHyphenatingWordAtIndex (uint charIndex) {
-            return (uint)(ObjCMessaging.objc_msgSend(Raw, "glyphIndexToBreakLineByHyphenatingWordAtIndex:", typeof(uint), typeof(uint), charIndex));
+            return (uint)ObjCMessaging.objc_msgSend(Raw, "glyphIndexToBreakLineByHyphenatingWordAtIndex:", typeof(uint), typeof(uint), charIndex);
         }
         
         new public void layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex (NSLayoutManager layoutManager, uint startGlyphIndex, uint maxNumLines, nint nextGlyph) {
-            ObjCMessaging.objc_msgSend(Raw, "layoutGlyphsInLayoutManager:startingAtGlyphIndex:maxNumberOfLineFragments:nextGlyphIndex:", typeof(void), typeof(nint), NSObject.Net2NS((object)layoutManager), typeof(uint), startGlyphIndex, typeof(uint), maxNumLines, typeof(nint), nextGlyph);
+            ObjCMessaging.objc_msgSend(Raw, "layoutGlyphsInLayoutManager:startingAtGlyphIndex:maxNumberOfLineFragments:nextGlyphIndex:", typeof(void), typeof(nint), NSObject.Net2NS(layoutManager), typeof(uint), startGlyphIndex, typeof(uint), maxNumLines, typeof(nint), nextGlyph);
         }
         
         new public NSLayoutStatus layoutGlyphsInHorizontalLineFragment_baseline (nint lineFragmentRect, nint baseline) {
-            return (NSLayoutStatus)(ObjCMessaging.objc_msgSend(Raw, "layoutGlyphsInHorizontalLineFragment:baseline:", typeof(int), typeof(nint), lineFragmentRect, typeof(nint), baseline));
+            return (NSLayoutStatus)ObjCMessaging.objc_msgSend(Raw, "layoutGlyphsInHorizontalLineFragment:baseline:", typeof(int), typeof(nint), lineFragmentRect, typeof(nint), baseline);
         }
         
         new public NSRect normalizedRect (NSRect p0) {
-            return (NSRect)(ObjCMessaging.objc_msgSend(Raw, "normalizedRect:", typeof(ValueType), p0.GetType(), (object)p0));
+            return (NSRect)ObjCMessaging.objc_msgSend(Raw, "normalizedRect:", typeof(ValueType), p0.GetType(), p0);
         }
         
         new public void getAttributesForCharacterIndex (uint p0) {
