@@ -178,7 +178,7 @@ namespace Apple.AppKit {
             return (bool)ObjCMessaging.objc_msgSend(Raw, "removeSelectedObjects:", typeof(bool), typeof(nint), Apple.Foundation.NSObject.Net2NS(objects));
         }
 
-        public void _init_ ()
+        public void _init ()
         {
             ObjCMessaging.objc_msgSend(Raw, "_init", typeof(void));
         }
