@@ -41,7 +41,7 @@ namespace Apple.AppKit {
 			}
 		}
 
-		public NSArray urLsFromRunningOpenPanel {
+		public NSArray urlsFromRunningOpenPanel {
 			get {
 				return (NSArray) NSObject.NS2Net ((nint) ObjCMessaging.objc_msgSend (Raw, "URLsFromRunningOpenPanel", typeof (nint)));
 			}

@@ -52,7 +52,7 @@ namespace Apple.AppKit
 			}
 		}
 
-		public			NSURL			urL
+		public			NSURL			url
 		{
 			[
 				Bind ("URL"),

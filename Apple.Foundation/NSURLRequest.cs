@@ -96,7 +96,7 @@ namespace Apple.Foundation {
 			}
 		}
 		
-		public NSURL urL
+		public NSURL url
 		{
 			get
 			{

@@ -39,7 +39,7 @@ namespace Apple.Foundation {
 			}
 		}
 
-		public NSURL urL {
+		public NSURL url {
 			get {
 				return (NSURL)NSObject.NS2Net(ObjCMessaging.objc_msgSend(Raw, "URL", typeof(nint)));
 			}

@@ -149,7 +149,7 @@ namespace Apple.Tests
 			try {
 				var url = (NSURL)Send ("NSURL", "fileURLWithPath:", path);
 				var movie = new NSMovie (url, true);
-				Assert.Equal (url.Raw, movie.urL.Raw);
+				Assert.Equal (url.Raw, movie.url.Raw);
 				Assert.NotNull (NSMovie.MovieUnfilteredFileTypes);
 
 				var view = new NSMovieView (new NSRect (0, 0, 320, 240));

@@ -60,7 +60,7 @@ namespace Apple.Tests
 		{
 			var url = Url ("http://example.test/a/b.txt");
 			var request = new NSURLRequest (url, NSURLRequestCachePolicy.NSURLRequestReloadIgnoringCacheData, 30.0);
-			Assert.Equal ("http://example.test/a/b.txt", AbsoluteString (request.urL));
+			Assert.Equal ("http://example.test/a/b.txt", AbsoluteString (request.url));
 			Assert.Equal (NSURLRequestCachePolicy.NSURLRequestReloadIgnoringCacheData, request.cachePolicy);
 			Assert.Equal (30.0, request.timeoutInterval);
 			Assert.Equal ("GET", request.httpMethod);
@@ -107,7 +107,7 @@ namespace Apple.Tests
 			var cache = new NSURLCache (1 << 20, 0, path);
 			Assert.Equal (1u << 20, cache.memoryCapacity);
 			var request = (NSURLRequest)NSURLRequest.RequestWithURL (Url ("http://example.test/cached"));
-			var response = new NSURLResponse (request.urL, "text/plain", 6, "utf-8");
+			var response = new NSURLResponse (request.url, "text/plain", 6, "utf-8");
 			uint before = cache.currentMemoryUsage;
 			cache.storeCachedResponse_forRequest (new NSCachedURLResponse (response, Data ("cached")), request);
 			Assert.Equal ("cached", Text (cache.cachedResponseForRequest (request).data));
@@ -148,7 +148,7 @@ namespace Apple.Tests
 		{
 			var request = (NSURLRequest)NSURLRequest.RequestWithURL (Url ("http://example.test/p"));
 			// NSURLProtocol itself leaves canInitWithRequest: to its subclasses: GNUstep raises there.
-			Assert.Equal ("http://example.test/p", AbsoluteString (NSURLProtocol.CanonicalRequestForRequest (request).urL));
+			Assert.Equal ("http://example.test/p", AbsoluteString (NSURLProtocol.CanonicalRequestForRequest (request).url));
 			var mutable = (NSMutableURLRequest)request.mutableCopyWithZone (IntPtr.Zero);
 			NSURLProtocol.SetProperty_forKey_inRequest ("value", "key", mutable);
 			Assert.Equal ("value", NSURLProtocol.PropertyForKey_inRequest ("key", mutable));
@@ -190,7 +190,7 @@ namespace Apple.Tests
 			var request = (NSURLRequest)NSURLRequest.RequestWithURL (Url (url));
 			var heard = new Recorder ();
 			var download = new NSURLDownload (request, heard.Raw);
-			Assert.Equal (url, AbsoluteString (download.request.urL));
+			Assert.Equal (url, AbsoluteString (download.request.url));
 			download.setDestination_allowOverwrite (path, true);
 			Assert.True (heard.RunUntil ("downloadDidFinish:"));
 			Assert.Equal ("downloaded body", File.ReadAllText (path));
