@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using Apple.Tools;
 
 namespace Apple.Foundation {

@@ -1,6 +1,5 @@
 namespace Apple.Foundation {
 	using System;
-	using System.Runtime.CompilerServices;
 	using Apple;
 	using Apple.Tools;
 	
