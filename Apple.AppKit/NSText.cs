@@ -1,5 +1,4 @@
 using System;
-using System.Runtime;
 using Apple.Foundation;
 using Apple.Tools;
 
