@@ -3,21 +3,21 @@ using Apple.AppKit;
 
 namespace Apple.WebKit
 {
-	public enum _noname_50 : int
+	public enum WebKitPolicyError : int
 	{
 		WebKitErrorCannotShowURL = (101),
 		WebKitErrorCannotShowMIMEType = (100),
 		WebKitErrorFrameLoadInterruptedByPolicyChange = (102),
 	}
 	
-	public enum _noname_51 : int
+	public enum WebKitPlugInError : int
 	{
 		WebKitErrorCannotFindPlugin = 200,
 		WebKitErrorCannotLoadPlugin = 201,
 		WebKitErrorJavaUnavailable = 202,
 	}
 	
-	public enum _noname_52 : int
+	public enum WebMenuItemTag : int
 	{
 		WebMenuItemTagDownloadImageToDisk = 5,
 		WebMenuItemTagOpenImageInNewWindow = 4,
